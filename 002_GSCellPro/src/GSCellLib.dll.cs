@@ -941,6 +941,19 @@ namespace GSCellPro {
         void DoDelFormula([In()] int Col, [In()] int Row);
         
         /// <summary>
+        ///CellHorAlign 的 Interop 表单
+        ///</summary>
+        [DispId(402)]
+        int get_CellHorAlign([In()] int Col, [In()] int Row);
+        
+        /// <summary>
+        ///CellHorAlign 的 Interop 表单
+        ///</summary>
+        [DispId(402)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void set_CellHorAlign([In()] int Col, [In()] int Row, [In()] int Value);
+        
+        /// <summary>
         ///CellVerAlign 的 Interop 表单
         ///</summary>
         [DispId(403)]

@@ -9,6 +9,12 @@ namespace GSCellPro {
     
     internal sealed partial class IGSCellEvents_EventProvider : IGSCellEvents_Event, IDisposable {
         
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        
+        private ArrayList m_aEventSinkHelpers;
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
         /// <summary>
         /// Opens the link to the component's event source. It asks the container for the connection
         /// point of the interface named by riid and starts an empty sink list. It is called only
@@ -3730,6 +3736,31 @@ namespace GSCellPro {
                         }
                     }
                 }
+            } finally {
+                if (lockTaken) {
+                    Monitor.Exit(this);
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Ends every connection this provider still holds: each helper is unadvised by its cookie
+        /// and the connection point is released. It takes the same lock as the add_ and remove_
+        /// methods. A finalizer must not throw, so any error here is swallowed.
+        /// </summary>
+        ~IGSCellEvents_EventProvider() {
+            bool lockTaken = false;
+            try {
+                Monitor.Enter(this, ref lockTaken);
+                if ((this.m_ConnectionPoint != null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1)) {
+                        GSCellPro.IGSCellEvents_SinkHelper helper = ((GSCellPro.IGSCellEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            } catch (System.Exception) {
             } finally {
                 if (lockTaken) {
                     Monitor.Exit(this);

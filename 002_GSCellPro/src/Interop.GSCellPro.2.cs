@@ -157,10 +157,16 @@ namespace GSCellPro
     public delegate void IGSCellEvents_OnActiveSheetChangedEventHandler([In] int OldPage, [In] int NewPage);
 
     [ComVisible(false)]
+    public delegate void IGSCellEvents_OnAfterExportDataEventHandler([In] bool exportSucceeded, [In] bool hasException, [In, MarshalAs(UnmanagedType.BStr)] string message);
+
+    [ComVisible(false)]
     public delegate void IGSCellEvents_OnAfterPasteEventHandler([In] int Left, [In] int Top, [In] int Right, [In] int Bottom);
 
     [ComVisible(false)]
     public delegate void IGSCellEvents_OnAfterPreviewEventHandler();
+
+    [ComVisible(false)]
+    public delegate void IGSCellEvents_OnAllowDeleteCellEventHandler([In] int Col, [In] int Row, [In, MarshalAs(UnmanagedType.Struct)] ref object Allow);
 
     /// <summary>
     /// AllowDel is ref, so it is the handler's reply on whether the chart at (Page, Index) may be
@@ -174,6 +180,9 @@ namespace GSCellPro
 
     [ComVisible(false)]
     public delegate void IGSCellEvents_OnAllowInputFormulaEventHandler([In] int Col, [In] int Row, [In] ref bool Allow);
+
+    [ComVisible(false)]
+    public delegate void IGSCellEvents_OnAllowInputFormulaVBSEventHandler([In] int Col, [In] int Row, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Allow);
 
     [ComVisible(false)]
     public delegate void IGSCellEvents_OnAllowSizeColEventHandler([In] int Col, [In] ref bool Allow);
@@ -195,6 +204,9 @@ namespace GSCellPro
 
     [ComVisible(false)]
     public delegate void IGSCellEvents_OnCharDownEventHandler([In, Out] ref int CharCode);
+
+    [ComVisible(false)]
+    public delegate void IGSCellEvents_OnCharDownVBSEventHandler([In, Out, MarshalAs(UnmanagedType.Struct)] ref object CharCode);
 
     [ComVisible(false)]
     public delegate void IGSCellEvents_OnClickChartSeriesEventHandler([In] int ChartIndex, [In] int SeriesIndex, [In] int PointIndex);
@@ -227,6 +239,9 @@ namespace GSCellPro
     public delegate void IGSCellEvents_OnDestroyEventHandler();
 
     [ComVisible(false)]
+    public delegate void IGSCellEvents_OnEditFinishEventHandler([In] int Col, [In] int Row, [In, MarshalAs(UnmanagedType.BStr)] string String_, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Valid);
+
+    [ComVisible(false)]
     public delegate void IGSCellEvents_OnEndPrintEventHandler();
 
     /// <summary>
@@ -237,10 +252,19 @@ namespace GSCellPro
     public delegate void IGSCellEvents_OnGetCellDataEventHandler([In] int Col, [In] int Row, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Data, [In, Out] ref bool Changed);
 
     [ComVisible(false)]
+    public delegate void IGSCellEvents_OnGetCellDataVBSEventHandler([In] int Col, [In] int Row, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Data, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Changed);
+
+    [ComVisible(false)]
+    public delegate void IGSCellEvents_OnInputFormulaEventHandler([In, Out, MarshalAs(UnmanagedType.Struct)] ref object Processed);
+
+    [ComVisible(false)]
     public delegate void IGSCellEvents_OnInputFormula2EventHandler([In, Out] ref short Processed);
 
     [ComVisible(false)]
     public delegate void IGSCellEvents_OnKeyDownEventHandler([In, Out] ref int KeyCode);
+
+    [ComVisible(false)]
+    public delegate void IGSCellEvents_OnKeyDownVBSEventHandler([In, MarshalAs(UnmanagedType.Struct)] object KeyCode);
 
     /// <summary>
     /// Key is a short here, while OnKeyDown and OnCharDown use int. Keep the widths as declared.

@@ -246,6 +246,10 @@ namespace GSCellPro {
 
         
 
+        public int m_dwCookie;
+
+        
+
         /// <summary>
         /// The cookie stays zero until the helper is registered. IConnectionPoint hands out a
         /// cookie on Advise, and the same cookie is needed to unregister the helper.
@@ -261,6 +265,14 @@ namespace GSCellPro {
     
 
     internal sealed partial class IWorkBookEvents_EventProvider : System.IDisposable {
+
+        
+
+        private IConnectionPointContainer m_ConnectionPointContainer;
+
+        private ArrayList m_aEventSinkHelpers;
+
+        private IConnectionPoint m_ConnectionPoint;
 
         
 
@@ -343,6 +355,48 @@ namespace GSCellPro {
             Finalize();
 
             System.GC.SuppressFinalize(this);
+        }
+
+        
+
+        /// <summary>
+        /// The teardown behind Dispose: while connected, every registered helper is unadvised by
+        /// its cookie and the connection point is released. Errors are swallowed, since this also
+        /// runs while the provider is being finalized.
+        /// </summary>
+#pragma warning disable 0465
+        private void Finalize() {
+#pragma warning restore 0465
+
+            bool lockTaken = false;
+
+            try {
+
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+
+                if ((m_ConnectionPoint != null)) {
+
+                    int count = m_aEventSinkHelpers.Count;
+
+                    for (int index = 0; (index < count); index = (index + 1)) {
+
+                        IWorkBookEvents_SinkHelper helper = ((IWorkBookEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+
+                if (lockTaken) {
+
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
         }
     }
 
@@ -1013,6 +1067,126 @@ namespace GSCellPro {
                 m_OnAfterExportDataDelegate(Cancel, Sucess, Desc);
             }
         }
+
+        
+
+        public IGSCellEvents_OnActivateEventHandler m_OnActivateDelegate;
+
+        public IGSCellEvents_OnClickEventHandler m_OnClickDelegate;
+
+        public IGSCellEvents_OnCreateEventHandler m_OnCreateDelegate;
+
+        public IGSCellEvents_OnDblClickEventHandler m_OnDblClickDelegate;
+
+        public IGSCellEvents_OnDestroyEventHandler m_OnDestroyDelegate;
+
+        public IGSCellEvents_OnDeactivateEventHandler m_OnDeactivateDelegate;
+
+        public IGSCellEvents_OnKeyPressEventHandler m_OnKeyPressDelegate;
+
+        public IGSCellEvents_OnPaintEventHandler m_OnPaintDelegate;
+
+        public IGSCellEvents_OnKeyDownEventHandler m_OnKeyDownDelegate;
+
+        public IGSCellEvents_OnLClickGridEventHandler m_OnLClickGridDelegate;
+
+        public IGSCellEvents_OnRClickGridEventHandler m_OnRClickGridDelegate;
+
+        public IGSCellEvents_OnGetCellDataEventHandler m_OnGetCellDataDelegate;
+
+        public IGSCellEvents_OnInputFormula2EventHandler m_OnInputFormula2Delegate;
+
+        public IGSCellEvents_OnAllowDeleteCellEventHandler m_OnAllowDeleteCellDelegate;
+
+        public IGSCellEvents_OnAllowEditCellEventHandler m_OnAllowEditCellDelegate;
+
+        public IGSCellEvents_OnAllowInputFormulaEventHandler m_OnAllowInputFormulaDelegate;
+
+        public IGSCellEvents_OnAllowSizeColEventHandler m_OnAllowSizeColDelegate;
+
+        public IGSCellEvents_OnAllowSizeRowEventHandler m_OnAllowSizeRowDelegate;
+
+        public IGSCellEvents_OnPageChangeEventHandler m_OnPageChangeDelegate;
+
+        public IGSCellEvents_OnLClickCornerEventHandler m_OnLClickCornerDelegate;
+
+        public IGSCellEvents_OnLClickSideLabelEventHandler m_OnLClickSideLabelDelegate;
+
+        public IGSCellEvents_OnEditFinishEventHandler m_OnEditFinishDelegate;
+
+        public IGSCellEvents_OnInputFormulaEventHandler m_OnInputFormulaDelegate;
+
+        public IGSCellEvents_OnLClickTopLabelEventHandler m_OnLClickTopLabelDelegate;
+
+        public IGSCellEvents_OnSetCellDataEventHandler m_OnSetCellDataDelegate;
+
+        public IGSCellEvents_OnRClickSideLabelEventHandler m_OnRClickSideLabelDelegate;
+
+        public IGSCellEvents_OnRClickTopLabelEventHandler m_OnRClickTopLabelDelegate;
+
+        public IGSCellEvents_OnDClickGridEventHandler m_OnDClickGridDelegate;
+
+        public IGSCellEvents_OnCellChangeEventHandler m_OnCellChangeDelegate;
+
+        public IGSCellEvents_OnKeyDownVBSEventHandler m_OnKeyDownVBSDelegate;
+
+        public IGSCellEvents_OnCharDownEventHandler m_OnCharDownDelegate;
+
+        public IGSCellEvents_OnCharDownVBSEventHandler m_OnCharDownVBSDelegate;
+
+        public IGSCellEvents_OnRowChangeEventHandler m_OnRowChangeDelegate;
+
+        public IGSCellEvents_OnColChangeEventHandler m_OnColChangeDelegate;
+
+        public IGSCellEvents_OnGetCellDataVBSEventHandler m_OnGetCellDataVBSDelegate;
+
+        public IGSCellEvents_OnAllowInputFormulaVBSEventHandler m_OnAllowInputFormulaVBSDelegate;
+
+        public IGSCellEvents_DblClickEventHandler m_DblClickDelegate;
+
+        public IGSCellEvents_OnContentChangeEventHandler m_OnContentChangeDelegate;
+
+        public IGSCellEvents_OnStartPrintEventHandler m_OnStartPrintDelegate;
+
+        public IGSCellEvents_OnEndPrintEventHandler m_OnEndPrintDelegate;
+
+        public IGSCellEvents_OnClickChartSeriesEventHandler m_OnClickChartSeriesDelegate;
+
+        public IGSCellEvents_OnAllowDeleteChartEventHandler m_OnAllowDeleteChartDelegate;
+
+        public IGSCellEvents_OnPrintNewPageEventHandler m_OnPrintNewPageDelegate;
+
+        public IGSCellEvents_OnBeforePreviewEventHandler m_OnBeforePreviewDelegate;
+
+        public IGSCellEvents_OnAfterPreviewEventHandler m_OnAfterPreviewDelegate;
+
+        public IGSCellEvents_OnPrinterBusyEventHandler m_OnPrinterBusyDelegate;
+
+        public IGSCellEvents_OnPrinterErrorEventHandler m_OnPrinterErrorDelegate;
+
+        public IGSCellEvents_OnNewSpecPageEventHandler m_OnNewSpecPageDelegate;
+
+        public IGSCellEvents_OnMeasureReportTitleEventHandler m_OnMeasureReportTitleDelegate;
+
+        public IGSCellEvents_OnMeasureReportTitleVBSEventHandler m_OnMeasureReportTitleVBSDelegate;
+
+        public IGSCellEvents_OnBeforeCopyEventHandler m_OnBeforeCopyDelegate;
+
+        public IGSCellEvents_OnBeforePasteEventHandler m_OnBeforePasteDelegate;
+
+        public IGSCellEvents_OnCustomActiveEditorEventHandler m_OnCustomActiveEditorDelegate;
+
+        public IGSCellEvents_OnMouseMoveEventHandler m_OnMouseMoveDelegate;
+
+        public IGSCellEvents_OnMouseUpEventHandler m_OnMouseUpDelegate;
+
+        public IGSCellEvents_OnActiveSheetChangedEventHandler m_OnActiveSheetChangedDelegate;
+
+        public IGSCellEvents_OnAfterPasteEventHandler m_OnAfterPasteDelegate;
+
+        public IGSCellEvents_OnAfterExportDataEventHandler m_OnAfterExportDataDelegate;
+
+        public int m_dwCookie;
 
         
 
