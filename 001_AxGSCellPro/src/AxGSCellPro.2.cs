@@ -39,13 +39,12 @@ namespace AxGSCellPro
         public virtual bool DoGetPageCellData(int col, int row, int page, out object data)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DoGetPageCellData", AxHost.ActiveXInvokeKind.MethodInvoke);
-            // An out parameter must be assigned before the method returns, and the control takes
-            // it by ref. Starting from null means the caller sees null if the control leaves it
-            // unset. This covers the case where the boolean result is false.
+            // The control declares data as an out parameter too and always assigns it, so the
+            // value it reports replaces this null, also when the boolean result is false.
             data = null;
             // The cell data comes back as a boxed object whose runtime type is chosen by the
             // control. Callers must test its type before casting it.
-            bool returnValue = ocx.DoGetPageCellData(col, row, page, ref data);
+            bool returnValue = ocx.DoGetPageCellData(col, row, page, out data);
             return returnValue;
         }
 
@@ -72,15 +71,15 @@ namespace AxGSCellPro
         public virtual bool DoGetNextSelectedCell(out int col, out int row)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DoGetNextSelectedCell", AxHost.ActiveXInvokeKind.MethodInvoke);
-            // The coordinates are zeroed so that both out parameters are definitely assigned
-            // before the ref call. When the result is false, the zeros are not a real cell and
-            // should not be used.
+            // The coordinates are zeroed, then the control assigns both through its own out
+            // parameters. When the result is false, they are not a real cell and should not be
+            // used.
             col = 0;
             row = 0;
             // This reads the next cell of the current selection. Each call depends on state held
             // inside the control, so the result depends on earlier calls to the
             // first-selected-cell methods.
-            bool returnValue = ocx.DoGetNextSelectedCell(ref col, ref row);
+            bool returnValue = ocx.DoGetNextSelectedCell(out col, out row);
             return returnValue;
         }
 
@@ -236,7 +235,7 @@ namespace AxGSCellPro
             // false. The boxed value's type and unit are whatever the control reports.
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DoGetRowHeightVB", AxHost.ActiveXInvokeKind.MethodInvoke);
             height = null;
-            bool returnValue = ocx.DoGetRowHeightVB(row, ref height);
+            bool returnValue = ocx.DoGetRowHeightVB(row, out height);
             return returnValue;
         }
 
@@ -272,7 +271,7 @@ namespace AxGSCellPro
             // for the width.
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DoGetColWidthVB", AxHost.ActiveXInvokeKind.MethodInvoke);
             width = null;
-            bool returnValue = ocx.DoGetColWidthVB(col, ref width);
+            bool returnValue = ocx.DoGetColWidthVB(col, out width);
             return returnValue;
         }
 
@@ -303,7 +302,7 @@ namespace AxGSCellPro
             // instead.
             col = null;
             row = null;
-            bool returnValue = ocx.DoGetFirstSelectedCellVB(ref col, ref row);
+            bool returnValue = ocx.DoGetFirstSelectedCellVB(out col, out row);
             return returnValue;
         }
 
@@ -348,7 +347,7 @@ namespace AxGSCellPro
             row = 0;
             // This starts the selection walk that DoGetNextSelectedCell continues. Call it first
             // so the control's iteration state is set up.
-            bool returnValue = ocx.DoGetFirstSelectedCell(ref col, ref row);
+            bool returnValue = ocx.DoGetFirstSelectedCell(out col, out row);
             return returnValue;
         }
 
@@ -422,7 +421,7 @@ namespace AxGSCellPro
             // up as a null or unexpected outResult.
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("ExeFormula", AxHost.ActiveXInvokeKind.MethodInvoke);
             outResult = null;
-            ocx.ExeFormula(formula, ref outResult);
+            ocx.ExeFormula(formula, out outResult);
         }
 
         
@@ -433,7 +432,7 @@ namespace AxGSCellPro
             outResult = null;
             // The boolean reports whether evaluation succeeded. Read outResult only when it is
             // true, because otherwise it may still be null.
-            bool returnValue = ocx.ExeExpression(expression, ref outResult);
+            bool returnValue = ocx.ExeExpression(expression, out outResult);
             return returnValue;
         }
 
@@ -564,7 +563,7 @@ namespace AxGSCellPro
             name = null;
             // The integer result comes from the control as it is, and it is separate from the
             // boxed font values.
-            int returnValue = ocx.DoGetCellFont(col, row, ref size, ref style, ref name);
+            int returnValue = ocx.DoGetCellFont(col, row, out size, out style, out name);
             return returnValue;
         }
 
@@ -676,7 +675,7 @@ namespace AxGSCellPro
             unit_ = null;
             minus = null;
             scientifc = null;
-            short returnValue = ocx.DoGetCellNumberStyle(col, row, ref commas, ref percent, ref @decimal, ref currency, ref unit_, ref minus, ref scientifc);
+            short returnValue = ocx.DoGetCellNumberStyle(col, row, out commas, out percent, out @decimal, out currency, out unit_, out minus, out scientifc);
             return returnValue;
         }
 
@@ -732,7 +731,7 @@ namespace AxGSCellPro
             backColor = null;
             // The colours come back boxed, and the short result is separate from them. Unlike
             // GetPalletteColor, no Color conversion is done here.
-            short returnValue = ocx.DoGetCellColor(col, row, ref foreColor, ref backColor);
+            short returnValue = ocx.DoGetCellColor(col, row, out foreColor, out backColor);
             return returnValue;
         }
 

@@ -4,6 +4,793 @@ namespace AxGSCellPro
     [System.Windows.Forms.AxHost.ClsidAttribute("{1eab7671-2630-408a-865c-dc967ab2fbf8}")]
     public partial class AxGSCell : System.Windows.Forms.AxHost
     {
+        private GSCellPro.IGSCell ocx;
+
+        private AxGSCellEventMulticaster eventMulticaster;
+
+        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+
+        private System.EventHandler d;
+
+        private System.EventHandler e;
+
+        private System.EventHandler f;
+
+        private System.EventHandler g;
+
+        private System.EventHandler h;
+
+        private System.EventHandler i;
+
+        private IGSCellEvents_OnKeyPressEventHandler j;
+
+        private System.EventHandler k;
+
+        private IGSCellEvents_OnKeyDownEventHandler l;
+
+        private IGSCellEvents_OnLClickGridEventHandler m;
+
+        private IGSCellEvents_OnRClickGridEventHandler n;
+
+        private IGSCellEvents_OnGetCellDataEventHandler o;
+
+        private IGSCellEvents_OnInputFormula2EventHandler p;
+
+        private IGSCellEvents_OnAllowDeleteCellEventHandler q;
+
+        private IGSCellEvents_OnAllowEditCellEventHandler r;
+
+        private IGSCellEvents_OnAllowInputFormulaEventHandler s;
+
+        private IGSCellEvents_OnAllowSizeColEventHandler t;
+
+        private IGSCellEvents_OnAllowSizeRowEventHandler u;
+
+        private IGSCellEvents_OnPageChangeEventHandler v;
+
+        private IGSCellEvents_OnLClickCornerEventHandler w;
+
+        private IGSCellEvents_OnLClickSideLabelEventHandler x;
+
+        private IGSCellEvents_OnEditFinishEventHandler y;
+
+        private IGSCellEvents_OnInputFormulaEventHandler z;
+
+        private IGSCellEvents_OnLClickTopLabelEventHandler aa;
+
+        private IGSCellEvents_OnSetCellDataEventHandler ab;
+
+        private IGSCellEvents_OnRClickSideLabelEventHandler ac;
+
+        private IGSCellEvents_OnRClickTopLabelEventHandler ad;
+
+        private IGSCellEvents_OnDClickGridEventHandler ae;
+
+        private IGSCellEvents_OnCellChangeEventHandler af;
+
+        private IGSCellEvents_OnKeyDownVBSEventHandler ag;
+
+        private IGSCellEvents_OnCharDownEventHandler ah;
+
+        private IGSCellEvents_OnCharDownVBSEventHandler ai;
+
+        private IGSCellEvents_OnRowChangeEventHandler aj;
+
+        private IGSCellEvents_OnColChangeEventHandler ak;
+
+        private IGSCellEvents_OnGetCellDataVBSEventHandler al;
+
+        private IGSCellEvents_OnAllowInputFormulaVBSEventHandler am;
+
+        private System.EventHandler an;
+
+        private IGSCellEvents_OnContentChangeEventHandler ao;
+
+        private IGSCellEvents_OnStartPrintEventHandler ap;
+
+        private System.EventHandler aq;
+
+        private IGSCellEvents_OnClickChartSeriesEventHandler ar;
+
+        private IGSCellEvents_OnAllowDeleteChartEventHandler at;
+
+        private IGSCellEvents_OnPrintNewPageEventHandler au;
+
+        private System.EventHandler av;
+
+        private System.EventHandler aw;
+
+        private IGSCellEvents_OnPrinterBusyEventHandler ax;
+
+        private IGSCellEvents_OnPrinterErrorEventHandler ay;
+
+        private IGSCellEvents_OnNewSpecPageEventHandler az;
+
+        private IGSCellEvents_OnMeasureReportTitleEventHandler ba;
+
+        private IGSCellEvents_OnMeasureReportTitleVBSEventHandler bb;
+
+        private IGSCellEvents_OnBeforeCopyEventHandler bc;
+
+        private IGSCellEvents_OnBeforePasteEventHandler bd;
+
+        private IGSCellEvents_OnCustomActiveEditorEventHandler be;
+
+        private IGSCellEvents_OnMouseMoveEventHandler bf;
+
+        private IGSCellEvents_OnMouseUpEventHandler bg;
+
+        private IGSCellEvents_OnActiveSheetChangedEventHandler bh;
+
+        private IGSCellEvents_OnAfterPasteEventHandler bi;
+
+        private IGSCellEvents_OnAfterExportDataEventHandler bj;
+
+        public AxGSCell() :
+                base("1eab7671-2630-408a-865c-dc967ab2fbf8")
+        {
+        }
+
+        public event System.EventHandler OnActivate
+        {
+            add
+            {
+                this.d += value;
+            }
+            remove
+            {
+                this.d -= value;
+            }
+        }
+
+        public new event System.EventHandler OnClick
+        {
+            add
+            {
+                this.e += value;
+            }
+            remove
+            {
+                this.e -= value;
+            }
+        }
+
+        public event System.EventHandler OnCreate
+        {
+            add
+            {
+                this.f += value;
+            }
+            remove
+            {
+                this.f -= value;
+            }
+        }
+
+        public event System.EventHandler OnDblClick
+        {
+            add
+            {
+                this.g += value;
+            }
+            remove
+            {
+                this.g -= value;
+            }
+        }
+
+        public event System.EventHandler OnDestroy
+        {
+            add
+            {
+                this.h += value;
+            }
+            remove
+            {
+                this.h -= value;
+            }
+        }
+
+        public event System.EventHandler OnDeactivate
+        {
+            add
+            {
+                this.i += value;
+            }
+            remove
+            {
+                this.i -= value;
+            }
+        }
+
+        public new event IGSCellEvents_OnKeyPressEventHandler OnKeyPress
+        {
+            add
+            {
+                this.j += value;
+            }
+            remove
+            {
+                this.j -= value;
+            }
+        }
+
+        public new event System.EventHandler OnPaint
+        {
+            add
+            {
+                this.k += value;
+            }
+            remove
+            {
+                this.k -= value;
+            }
+        }
+
+        public new event IGSCellEvents_OnKeyDownEventHandler OnKeyDown
+        {
+            add
+            {
+                this.l += value;
+            }
+            remove
+            {
+                this.l -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnLClickGridEventHandler OnLClickGrid
+        {
+            add
+            {
+                this.m += value;
+            }
+            remove
+            {
+                this.m -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnRClickGridEventHandler OnRClickGrid
+        {
+            add
+            {
+                this.n += value;
+            }
+            remove
+            {
+                this.n -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnGetCellDataEventHandler OnGetCellData
+        {
+            add
+            {
+                this.o += value;
+            }
+            remove
+            {
+                this.o -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnInputFormula2EventHandler OnInputFormula2
+        {
+            add
+            {
+                this.p += value;
+            }
+            remove
+            {
+                this.p -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnAllowDeleteCellEventHandler OnAllowDeleteCell
+        {
+            add
+            {
+                this.q += value;
+            }
+            remove
+            {
+                this.q -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnAllowEditCellEventHandler OnAllowEditCell
+        {
+            add
+            {
+                this.r += value;
+            }
+            remove
+            {
+                this.r -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnAllowInputFormulaEventHandler OnAllowInputFormula
+        {
+            add
+            {
+                this.s += value;
+            }
+            remove
+            {
+                this.s -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnAllowSizeColEventHandler OnAllowSizeCol
+        {
+            add
+            {
+                this.t += value;
+            }
+            remove
+            {
+                this.t -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnAllowSizeRowEventHandler OnAllowSizeRow
+        {
+            add
+            {
+                this.u += value;
+            }
+            remove
+            {
+                this.u -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnPageChangeEventHandler OnPageChange
+        {
+            add
+            {
+                this.v += value;
+            }
+            remove
+            {
+                this.v -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnLClickCornerEventHandler OnLClickCorner
+        {
+            add
+            {
+                this.w += value;
+            }
+            remove
+            {
+                this.w -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnLClickSideLabelEventHandler OnLClickSideLabel
+        {
+            add
+            {
+                this.x += value;
+            }
+            remove
+            {
+                this.x -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnEditFinishEventHandler OnEditFinish
+        {
+            add
+            {
+                this.y += value;
+            }
+            remove
+            {
+                this.y -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnInputFormulaEventHandler OnInputFormula
+        {
+            add
+            {
+                this.z += value;
+            }
+            remove
+            {
+                this.z -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnLClickTopLabelEventHandler OnLClickTopLabel
+        {
+            add
+            {
+                this.aa += value;
+            }
+            remove
+            {
+                this.aa -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnSetCellDataEventHandler OnSetCellData
+        {
+            add
+            {
+                this.ab += value;
+            }
+            remove
+            {
+                this.ab -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnRClickSideLabelEventHandler OnRClickSideLabel
+        {
+            add
+            {
+                this.ac += value;
+            }
+            remove
+            {
+                this.ac -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnRClickTopLabelEventHandler OnRClickTopLabel
+        {
+            add
+            {
+                this.ad += value;
+            }
+            remove
+            {
+                this.ad -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnDClickGridEventHandler OnDClickGrid
+        {
+            add
+            {
+                this.ae += value;
+            }
+            remove
+            {
+                this.ae -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnCellChangeEventHandler OnCellChange
+        {
+            add
+            {
+                this.af += value;
+            }
+            remove
+            {
+                this.af -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnKeyDownVBSEventHandler OnKeyDownVBS
+        {
+            add
+            {
+                this.ag += value;
+            }
+            remove
+            {
+                this.ag -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnCharDownEventHandler OnCharDown
+        {
+            add
+            {
+                this.ah += value;
+            }
+            remove
+            {
+                this.ah -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnCharDownVBSEventHandler OnCharDownVBS
+        {
+            add
+            {
+                this.ai += value;
+            }
+            remove
+            {
+                this.ai -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnRowChangeEventHandler OnRowChange
+        {
+            add
+            {
+                this.aj += value;
+            }
+            remove
+            {
+                this.aj -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnColChangeEventHandler OnColChange
+        {
+            add
+            {
+                this.ak += value;
+            }
+            remove
+            {
+                this.ak -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnGetCellDataVBSEventHandler OnGetCellDataVBS
+        {
+            add
+            {
+                this.al += value;
+            }
+            remove
+            {
+                this.al -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnAllowInputFormulaVBSEventHandler OnAllowInputFormulaVBS
+        {
+            add
+            {
+                this.am += value;
+            }
+            remove
+            {
+                this.am -= value;
+            }
+        }
+
+        public event System.EventHandler DblClick
+        {
+            add
+            {
+                this.an += value;
+            }
+            remove
+            {
+                this.an -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnContentChangeEventHandler OnContentChange
+        {
+            add
+            {
+                this.ao += value;
+            }
+            remove
+            {
+                this.ao -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnStartPrintEventHandler OnStartPrint
+        {
+            add
+            {
+                this.ap += value;
+            }
+            remove
+            {
+                this.ap -= value;
+            }
+        }
+
+        public event System.EventHandler OnEndPrint
+        {
+            add
+            {
+                this.aq += value;
+            }
+            remove
+            {
+                this.aq -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnClickChartSeriesEventHandler OnClickChartSeries
+        {
+            add
+            {
+                this.ar += value;
+            }
+            remove
+            {
+                this.ar -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnAllowDeleteChartEventHandler OnAllowDeleteChart
+        {
+            add
+            {
+                this.at += value;
+            }
+            remove
+            {
+                this.at -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnPrintNewPageEventHandler OnPrintNewPage
+        {
+            add
+            {
+                this.au += value;
+            }
+            remove
+            {
+                this.au -= value;
+            }
+        }
+
+        public event System.EventHandler OnBeforePreview
+        {
+            add
+            {
+                this.av += value;
+            }
+            remove
+            {
+                this.av -= value;
+            }
+        }
+
+        public event System.EventHandler OnAfterPreview
+        {
+            add
+            {
+                this.aw += value;
+            }
+            remove
+            {
+                this.aw -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnPrinterBusyEventHandler OnPrinterBusy
+        {
+            add
+            {
+                this.ax += value;
+            }
+            remove
+            {
+                this.ax -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnPrinterErrorEventHandler OnPrinterError
+        {
+            add
+            {
+                this.ay += value;
+            }
+            remove
+            {
+                this.ay -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnNewSpecPageEventHandler OnNewSpecPage
+        {
+            add
+            {
+                this.az += value;
+            }
+            remove
+            {
+                this.az -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnMeasureReportTitleEventHandler OnMeasureReportTitle
+        {
+            add
+            {
+                this.ba += value;
+            }
+            remove
+            {
+                this.ba -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnMeasureReportTitleVBSEventHandler OnMeasureReportTitleVBS
+        {
+            add
+            {
+                this.bb += value;
+            }
+            remove
+            {
+                this.bb -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnBeforeCopyEventHandler OnBeforeCopy
+        {
+            add
+            {
+                this.bc += value;
+            }
+            remove
+            {
+                this.bc -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnBeforePasteEventHandler OnBeforePaste
+        {
+            add
+            {
+                this.bd += value;
+            }
+            remove
+            {
+                this.bd -= value;
+            }
+        }
+
+        public event IGSCellEvents_OnCustomActiveEditorEventHandler OnCustomActiveEditor
+        {
+            add
+            {
+                this.be += value;
+            }
+            remove
+            {
+                this.be -= value;
+            }
+        }
+
+        public new event IGSCellEvents_OnMouseMoveEventHandler OnMouseMove
+        {
+            add
+            {
+                this.bf += value;
+            }
+            remove
+            {
+                this.bf -= value;
+            }
+        }
+
+        public new event IGSCellEvents_OnMouseUpEventHandler OnMouseUp
+        {
+            add
+            {
+                this.bg += value;
+            }
+            remove
+            {
+                this.bg -= value;
+            }
+        }
+
         /// <summary>
         /// Handler storage for each event lives in a separate field (bh, bi, bj). Adding or
         /// removing a handler only changes that field's delegate list; nothing here connects to the
@@ -49,6 +836,40 @@ namespace AxGSCellPro
             remove
             {
                 this.bj -= value;
+            }
+        }
+
+        protected override void CreateSink()
+        {
+            try
+            {
+                this.eventMulticaster = new AxGSCellEventMulticaster(this);
+                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(GSCellPro.IGSCellEvents));
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+
+        protected override void DetachSink()
+        {
+            try
+            {
+                this.cookie.Disconnect();
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+
+        protected override void AttachInterfaces()
+        {
+            try
+            {
+                this.ocx = ((GSCellPro.IGSCell)(this.GetOcx()));
+            }
+            catch (System.Exception)
+            {
             }
         }
 

@@ -4,6 +4,310 @@ namespace AxGSCellPro
     
     public partial class AxGSCell : System.Windows.Forms.AxHost
     {
+        internal void RaiseOnOnActivate(object sender, System.EventArgs e)
+        {
+            if ((this.d != null))
+            {
+                this.d(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnClick(object sender, System.EventArgs e)
+        {
+            if ((this.e != null))
+            {
+                this.e(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnCreate(object sender, System.EventArgs e)
+        {
+            if ((this.f != null))
+            {
+                this.f(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnDblClick(object sender, System.EventArgs e)
+        {
+            if ((this.g != null))
+            {
+                this.g(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnDestroy(object sender, System.EventArgs e)
+        {
+            if ((this.h != null))
+            {
+                this.h(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnDeactivate(object sender, System.EventArgs e)
+        {
+            if ((this.i != null))
+            {
+                this.i(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnKeyPress(object sender, IGSCellEvents_OnKeyPressEvent e)
+        {
+            if ((this.j != null))
+            {
+                this.j(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnPaint(object sender, System.EventArgs e)
+        {
+            if ((this.k != null))
+            {
+                this.k(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnKeyDown(object sender, IGSCellEvents_OnKeyDownEvent e)
+        {
+            if ((this.l != null))
+            {
+                this.l(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnLClickGrid(object sender, IGSCellEvents_OnLClickGridEvent e)
+        {
+            if ((this.m != null))
+            {
+                this.m(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnRClickGrid(object sender, IGSCellEvents_OnRClickGridEvent e)
+        {
+            if ((this.n != null))
+            {
+                this.n(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnGetCellData(object sender, IGSCellEvents_OnGetCellDataEvent e)
+        {
+            if ((this.o != null))
+            {
+                this.o(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnInputFormula2(object sender, IGSCellEvents_OnInputFormula2Event e)
+        {
+            if ((this.p != null))
+            {
+                this.p(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnAllowDeleteCell(object sender, IGSCellEvents_OnAllowDeleteCellEvent e)
+        {
+            if ((this.q != null))
+            {
+                this.q(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnAllowEditCell(object sender, IGSCellEvents_OnAllowEditCellEvent e)
+        {
+            if ((this.r != null))
+            {
+                this.r(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnAllowInputFormula(object sender, IGSCellEvents_OnAllowInputFormulaEvent e)
+        {
+            if ((this.s != null))
+            {
+                this.s(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnAllowSizeCol(object sender, IGSCellEvents_OnAllowSizeColEvent e)
+        {
+            if ((this.t != null))
+            {
+                this.t(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnAllowSizeRow(object sender, IGSCellEvents_OnAllowSizeRowEvent e)
+        {
+            if ((this.u != null))
+            {
+                this.u(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnPageChange(object sender, IGSCellEvents_OnPageChangeEvent e)
+        {
+            if ((this.v != null))
+            {
+                this.v(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnLClickCorner(object sender, IGSCellEvents_OnLClickCornerEvent e)
+        {
+            if ((this.w != null))
+            {
+                this.w(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnLClickSideLabel(object sender, IGSCellEvents_OnLClickSideLabelEvent e)
+        {
+            if ((this.x != null))
+            {
+                this.x(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnEditFinish(object sender, IGSCellEvents_OnEditFinishEvent e)
+        {
+            if ((this.y != null))
+            {
+                this.y(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnInputFormula(object sender, IGSCellEvents_OnInputFormulaEvent e)
+        {
+            if ((this.z != null))
+            {
+                this.z(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnLClickTopLabel(object sender, IGSCellEvents_OnLClickTopLabelEvent e)
+        {
+            if ((this.aa != null))
+            {
+                this.aa(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnSetCellData(object sender, IGSCellEvents_OnSetCellDataEvent e)
+        {
+            if ((this.ab != null))
+            {
+                this.ab(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnRClickSideLabel(object sender, IGSCellEvents_OnRClickSideLabelEvent e)
+        {
+            if ((this.ac != null))
+            {
+                this.ac(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnRClickTopLabel(object sender, IGSCellEvents_OnRClickTopLabelEvent e)
+        {
+            if ((this.ad != null))
+            {
+                this.ad(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnDClickGrid(object sender, IGSCellEvents_OnDClickGridEvent e)
+        {
+            if ((this.ae != null))
+            {
+                this.ae(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnCellChange(object sender, IGSCellEvents_OnCellChangeEvent e)
+        {
+            if ((this.af != null))
+            {
+                this.af(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnKeyDownVBS(object sender, IGSCellEvents_OnKeyDownVBSEvent e)
+        {
+            if ((this.ag != null))
+            {
+                this.ag(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnCharDown(object sender, IGSCellEvents_OnCharDownEvent e)
+        {
+            if ((this.ah != null))
+            {
+                this.ah(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnCharDownVBS(object sender, IGSCellEvents_OnCharDownVBSEvent e)
+        {
+            if ((this.ai != null))
+            {
+                this.ai(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnRowChange(object sender, IGSCellEvents_OnRowChangeEvent e)
+        {
+            if ((this.aj != null))
+            {
+                this.aj(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnColChange(object sender, IGSCellEvents_OnColChangeEvent e)
+        {
+            if ((this.ak != null))
+            {
+                this.ak(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnGetCellDataVBS(object sender, IGSCellEvents_OnGetCellDataVBSEvent e)
+        {
+            if ((this.al != null))
+            {
+                this.al(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnAllowInputFormulaVBS(object sender, IGSCellEvents_OnAllowInputFormulaVBSEvent e)
+        {
+            if ((this.am != null))
+            {
+                this.am(sender, e);
+            }
+        }
+        
+        internal void RaiseOnDblClick(object sender, System.EventArgs e)
+        {
+            if ((this.an != null))
+            {
+                this.an(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnContentChange(object sender, IGSCellEvents_OnContentChangeEvent e)
+        {
+            if ((this.ao != null))
+            {
+                this.ao(sender, e);
+            }
+        }
+        
         /// <summary>
         /// Each Raise method invokes its delegate only when at least one handler is attached; with
         /// none, nothing is called and any argument object is left as it was built.
@@ -1521,8 +1825,100 @@ namespace AxGSCellPro
         }
     }
     
+    public delegate void IGSCellEvents_OnKeyPressEventHandler(object sender, IGSCellEvents_OnKeyPressEvent e);
+    
+    public delegate void IGSCellEvents_OnKeyDownEventHandler(object sender, IGSCellEvents_OnKeyDownEvent e);
+    
+    public delegate void IGSCellEvents_OnLClickGridEventHandler(object sender, IGSCellEvents_OnLClickGridEvent e);
+    
+    public delegate void IGSCellEvents_OnRClickGridEventHandler(object sender, IGSCellEvents_OnRClickGridEvent e);
+    
+    public delegate void IGSCellEvents_OnGetCellDataEventHandler(object sender, IGSCellEvents_OnGetCellDataEvent e);
+    
+    public delegate void IGSCellEvents_OnInputFormula2EventHandler(object sender, IGSCellEvents_OnInputFormula2Event e);
+    
+    public delegate void IGSCellEvents_OnAllowDeleteCellEventHandler(object sender, IGSCellEvents_OnAllowDeleteCellEvent e);
+    
+    public delegate void IGSCellEvents_OnAllowEditCellEventHandler(object sender, IGSCellEvents_OnAllowEditCellEvent e);
+    
+    public delegate void IGSCellEvents_OnAllowInputFormulaEventHandler(object sender, IGSCellEvents_OnAllowInputFormulaEvent e);
+    
+    public delegate void IGSCellEvents_OnAllowSizeColEventHandler(object sender, IGSCellEvents_OnAllowSizeColEvent e);
+    
+    public delegate void IGSCellEvents_OnAllowSizeRowEventHandler(object sender, IGSCellEvents_OnAllowSizeRowEvent e);
+    
+    public delegate void IGSCellEvents_OnPageChangeEventHandler(object sender, IGSCellEvents_OnPageChangeEvent e);
+    
+    public delegate void IGSCellEvents_OnLClickCornerEventHandler(object sender, IGSCellEvents_OnLClickCornerEvent e);
+    
+    public delegate void IGSCellEvents_OnLClickSideLabelEventHandler(object sender, IGSCellEvents_OnLClickSideLabelEvent e);
+    
+    public delegate void IGSCellEvents_OnEditFinishEventHandler(object sender, IGSCellEvents_OnEditFinishEvent e);
+    
+    public delegate void IGSCellEvents_OnInputFormulaEventHandler(object sender, IGSCellEvents_OnInputFormulaEvent e);
+    
+    public delegate void IGSCellEvents_OnLClickTopLabelEventHandler(object sender, IGSCellEvents_OnLClickTopLabelEvent e);
+    
+    public delegate void IGSCellEvents_OnSetCellDataEventHandler(object sender, IGSCellEvents_OnSetCellDataEvent e);
+    
+    public delegate void IGSCellEvents_OnRClickSideLabelEventHandler(object sender, IGSCellEvents_OnRClickSideLabelEvent e);
+    
+    public delegate void IGSCellEvents_OnRClickTopLabelEventHandler(object sender, IGSCellEvents_OnRClickTopLabelEvent e);
+    
+    public delegate void IGSCellEvents_OnDClickGridEventHandler(object sender, IGSCellEvents_OnDClickGridEvent e);
+    
+    public delegate void IGSCellEvents_OnCellChangeEventHandler(object sender, IGSCellEvents_OnCellChangeEvent e);
+    
+    public delegate void IGSCellEvents_OnKeyDownVBSEventHandler(object sender, IGSCellEvents_OnKeyDownVBSEvent e);
+    
+    public delegate void IGSCellEvents_OnCharDownEventHandler(object sender, IGSCellEvents_OnCharDownEvent e);
+    
+    public delegate void IGSCellEvents_OnCharDownVBSEventHandler(object sender, IGSCellEvents_OnCharDownVBSEvent e);
+    
+    public delegate void IGSCellEvents_OnRowChangeEventHandler(object sender, IGSCellEvents_OnRowChangeEvent e);
+    
+    public delegate void IGSCellEvents_OnColChangeEventHandler(object sender, IGSCellEvents_OnColChangeEvent e);
+    
+    public delegate void IGSCellEvents_OnGetCellDataVBSEventHandler(object sender, IGSCellEvents_OnGetCellDataVBSEvent e);
+    
+    public delegate void IGSCellEvents_OnAllowInputFormulaVBSEventHandler(object sender, IGSCellEvents_OnAllowInputFormulaVBSEvent e);
+    
+    public delegate void IGSCellEvents_OnContentChangeEventHandler(object sender, IGSCellEvents_OnContentChangeEvent e);
+    
+    public delegate void IGSCellEvents_OnStartPrintEventHandler(object sender, IGSCellEvents_OnStartPrintEvent e);
+    
+    public delegate void IGSCellEvents_OnClickChartSeriesEventHandler(object sender, IGSCellEvents_OnClickChartSeriesEvent e);
+    
+    public delegate void IGSCellEvents_OnAllowDeleteChartEventHandler(object sender, IGSCellEvents_OnAllowDeleteChartEvent e);
+    
+    public delegate void IGSCellEvents_OnPrintNewPageEventHandler(object sender, IGSCellEvents_OnPrintNewPageEvent e);
+    
+    public delegate void IGSCellEvents_OnPrinterBusyEventHandler(object sender, IGSCellEvents_OnPrinterBusyEvent e);
+    
+    public delegate void IGSCellEvents_OnPrinterErrorEventHandler(object sender, IGSCellEvents_OnPrinterErrorEvent e);
+    
+    public delegate void IGSCellEvents_OnNewSpecPageEventHandler(object sender, IGSCellEvents_OnNewSpecPageEvent e);
+    
+    public delegate void IGSCellEvents_OnMeasureReportTitleEventHandler(object sender, IGSCellEvents_OnMeasureReportTitleEvent e);
+    
+    public delegate void IGSCellEvents_OnMeasureReportTitleVBSEventHandler(object sender, IGSCellEvents_OnMeasureReportTitleVBSEvent e);
+    
+    public delegate void IGSCellEvents_OnBeforeCopyEventHandler(object sender, IGSCellEvents_OnBeforeCopyEvent e);
+    
+    public delegate void IGSCellEvents_OnBeforePasteEventHandler(object sender, IGSCellEvents_OnBeforePasteEvent e);
+    
+    public delegate void IGSCellEvents_OnCustomActiveEditorEventHandler(object sender, IGSCellEvents_OnCustomActiveEditorEvent e);
+    
+    public delegate void IGSCellEvents_OnMouseMoveEventHandler(object sender, IGSCellEvents_OnMouseMoveEvent e);
+    
+    public delegate void IGSCellEvents_OnMouseUpEventHandler(object sender, IGSCellEvents_OnMouseUpEvent e);
+    
     /// <summary>
     /// Handles the IGSCellEvents_OnActiveSheetChangedEvent event.
     /// </summary>
     public delegate void IGSCellEvents_OnActiveSheetChangedEventHandler(object sender, IGSCellEvents_OnActiveSheetChangedEvent e);
+    
+    public delegate void IGSCellEvents_OnAfterPasteEventHandler(object sender, IGSCellEvents_OnAfterPasteEvent e);
+    
+    public delegate void IGSCellEvents_OnAfterExportDataEventHandler(object sender, IGSCellEvents_OnAfterExportDataEvent e);
 }
