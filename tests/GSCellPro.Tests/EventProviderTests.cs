@@ -4,6 +4,7 @@ namespace GSCellPro.Tests
     using System.Reflection;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
+    using System.Threading;
     using System.Threading.Tasks;
     using Stubs;
     using Xunit;
@@ -89,9 +90,18 @@ namespace GSCellPro.Tests
             IGSCellEvents_Event events = CreateProvider(new NoConnectionPoints());
 
             Assert.Throws<COMException>(() => events.add_OnClick(() => { }));
-            Task other = Task.Run(() => Assert.Throws<COMException>(() => events.add_OnPaint(() => { })));
+            // The add_ and remove_ methods lock the provider itself; another thread must get it.
+            bool free = await Task.Run(() =>
+            {
+                bool taken = Monitor.TryEnter(events, TimeSpan.FromSeconds(5));
+                if (taken)
+                {
+                    Monitor.Exit(events);
+                }
+                return taken;
+            });
 
-            Assert.Same(other, await Task.WhenAny(other, Task.Delay(TimeSpan.FromSeconds(10))));
+            Assert.True(free);
         }
 
         [Fact]
