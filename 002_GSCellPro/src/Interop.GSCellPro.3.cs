@@ -360,9 +360,10 @@ namespace GSCellPro {
         
 
         /// <summary>
-        /// The teardown behind Dispose: while connected, every registered helper is unadvised by
-        /// its cookie and the connection point is released. Errors are swallowed, since this also
-        /// runs while the provider is being finalized.
+        /// The teardown behind Dispose, the same as IGSCellEvents_EventProvider's finalizer: while
+        /// connected, every registered helper is unadvised by its cookie and the connection point
+        /// is released, and errors are swallowed. It is a plain method, which C# lets Dispose call
+        /// by name; the garbage collector does not run it.
         /// </summary>
 #pragma warning disable 0465
         private void Finalize() {
