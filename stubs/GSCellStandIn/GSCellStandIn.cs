@@ -157,9 +157,14 @@ namespace Stubs
             return pages[page].Cells.TryGetValue((col, row), out cell) ? cell : null;
         }
 
+        private Cell NewCell()
+        {
+            return new Cell { FontSize = defaultFontSize, FontStyle = defaultFontStyle, FontName = defaultFontName };
+        }
+
         private Cell Get(int col, int row)
         {
-            return Find(currentPage, col, row) ?? new Cell { FontSize = defaultFontSize, FontStyle = defaultFontStyle, FontName = defaultFontName };
+            return Find(currentPage, col, row) ?? NewCell();
         }
 
         private Cell Edit(int page, int col, int row)
@@ -167,7 +172,7 @@ namespace Stubs
             Cell cell = Find(page, col, row);
             if (cell == null)
             {
-                cell = new Cell { FontSize = defaultFontSize, FontStyle = defaultFontStyle, FontName = defaultFontName };
+                cell = NewCell();
                 pages[page].Cells[(col, row)] = cell;
             }
             return cell;
