@@ -347,12 +347,14 @@ namespace GSCellPro {
         
 
         /// <summary>
-        /// Finalize does the teardown here. SuppressFinalize then stops the garbage collector from
-        /// running the same teardown a second time on an already disposed provider.
+        /// The finalizer does the teardown here. C# does not allow calling it directly, so the call
+        /// goes through reflection, which runs this class's override. SuppressFinalize then stops
+        /// the garbage collector from running the same teardown a second time on an already
+        /// disposed provider.
         /// </summary>
         public void Dispose() {
 
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 
             System.GC.SuppressFinalize(this);
         }
@@ -362,12 +364,9 @@ namespace GSCellPro {
         /// <summary>
         /// The teardown behind Dispose, the same as IGSCellEvents_EventProvider's finalizer: while
         /// connected, every registered helper is unadvised by its cookie and the connection point
-        /// is released, and errors are swallowed. It is a plain method, which C# lets Dispose call
-        /// by name; the garbage collector does not run it.
+        /// is released, and errors are swallowed.
         /// </summary>
-#pragma warning disable 0465
-        private void Finalize() {
-#pragma warning restore 0465
+        ~IWorkBookEvents_EventProvider() {
 
             bool lockTaken = false;
 
