@@ -10,121 +10,121 @@ namespace AxGSCellPro
 
         private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
 
-        private System.EventHandler d;
+        private System.EventHandler onActivate;
 
-        private System.EventHandler e;
+        private System.EventHandler onClick;
 
-        private System.EventHandler f;
+        private System.EventHandler onCreate;
 
-        private System.EventHandler g;
+        private System.EventHandler onDblClick;
 
-        private System.EventHandler h;
+        private System.EventHandler onDestroy;
 
-        private System.EventHandler i;
+        private System.EventHandler onDeactivate;
 
-        private IGSCellEvents_OnKeyPressEventHandler j;
+        private IGSCellEvents_OnKeyPressEventHandler onKeyPress;
 
-        private System.EventHandler k;
+        private System.EventHandler onPaint;
 
-        private IGSCellEvents_OnKeyDownEventHandler l;
+        private IGSCellEvents_OnKeyDownEventHandler onKeyDown;
 
-        private IGSCellEvents_OnLClickGridEventHandler m;
+        private IGSCellEvents_OnLClickGridEventHandler onLClickGrid;
 
-        private IGSCellEvents_OnRClickGridEventHandler n;
+        private IGSCellEvents_OnRClickGridEventHandler onRClickGrid;
 
-        private IGSCellEvents_OnGetCellDataEventHandler o;
+        private IGSCellEvents_OnGetCellDataEventHandler onGetCellData;
 
-        private IGSCellEvents_OnInputFormula2EventHandler p;
+        private IGSCellEvents_OnInputFormula2EventHandler onInputFormula2;
 
-        private IGSCellEvents_OnAllowDeleteCellEventHandler q;
+        private IGSCellEvents_OnAllowDeleteCellEventHandler onAllowDeleteCell;
 
-        private IGSCellEvents_OnAllowEditCellEventHandler r;
+        private IGSCellEvents_OnAllowEditCellEventHandler onAllowEditCell;
 
-        private IGSCellEvents_OnAllowInputFormulaEventHandler s;
+        private IGSCellEvents_OnAllowInputFormulaEventHandler onAllowInputFormula;
 
-        private IGSCellEvents_OnAllowSizeColEventHandler t;
+        private IGSCellEvents_OnAllowSizeColEventHandler onAllowSizeCol;
 
-        private IGSCellEvents_OnAllowSizeRowEventHandler u;
+        private IGSCellEvents_OnAllowSizeRowEventHandler onAllowSizeRow;
 
-        private IGSCellEvents_OnPageChangeEventHandler v;
+        private IGSCellEvents_OnPageChangeEventHandler onPageChange;
 
-        private IGSCellEvents_OnLClickCornerEventHandler w;
+        private IGSCellEvents_OnLClickCornerEventHandler onLClickCorner;
 
-        private IGSCellEvents_OnLClickSideLabelEventHandler x;
+        private IGSCellEvents_OnLClickSideLabelEventHandler onLClickSideLabel;
 
-        private IGSCellEvents_OnEditFinishEventHandler y;
+        private IGSCellEvents_OnEditFinishEventHandler onEditFinish;
 
-        private IGSCellEvents_OnInputFormulaEventHandler z;
+        private IGSCellEvents_OnInputFormulaEventHandler onInputFormula;
 
-        private IGSCellEvents_OnLClickTopLabelEventHandler aa;
+        private IGSCellEvents_OnLClickTopLabelEventHandler onLClickTopLabel;
 
-        private IGSCellEvents_OnSetCellDataEventHandler ab;
+        private IGSCellEvents_OnSetCellDataEventHandler onSetCellData;
 
-        private IGSCellEvents_OnRClickSideLabelEventHandler ac;
+        private IGSCellEvents_OnRClickSideLabelEventHandler onRClickSideLabel;
 
-        private IGSCellEvents_OnRClickTopLabelEventHandler ad;
+        private IGSCellEvents_OnRClickTopLabelEventHandler onRClickTopLabel;
 
-        private IGSCellEvents_OnDClickGridEventHandler ae;
+        private IGSCellEvents_OnDClickGridEventHandler onDClickGrid;
 
-        private IGSCellEvents_OnCellChangeEventHandler af;
+        private IGSCellEvents_OnCellChangeEventHandler onCellChange;
 
-        private IGSCellEvents_OnKeyDownVBSEventHandler ag;
+        private IGSCellEvents_OnKeyDownVBSEventHandler onKeyDownVBS;
 
-        private IGSCellEvents_OnCharDownEventHandler ah;
+        private IGSCellEvents_OnCharDownEventHandler onCharDown;
 
-        private IGSCellEvents_OnCharDownVBSEventHandler ai;
+        private IGSCellEvents_OnCharDownVBSEventHandler onCharDownVBS;
 
-        private IGSCellEvents_OnRowChangeEventHandler aj;
+        private IGSCellEvents_OnRowChangeEventHandler onRowChange;
 
-        private IGSCellEvents_OnColChangeEventHandler ak;
+        private IGSCellEvents_OnColChangeEventHandler onColChange;
 
-        private IGSCellEvents_OnGetCellDataVBSEventHandler al;
+        private IGSCellEvents_OnGetCellDataVBSEventHandler onGetCellDataVBS;
 
-        private IGSCellEvents_OnAllowInputFormulaVBSEventHandler am;
+        private IGSCellEvents_OnAllowInputFormulaVBSEventHandler onAllowInputFormulaVBS;
 
-        private System.EventHandler an;
+        private System.EventHandler dblClick;
 
-        private IGSCellEvents_OnContentChangeEventHandler ao;
+        private IGSCellEvents_OnContentChangeEventHandler onContentChange;
 
-        private IGSCellEvents_OnStartPrintEventHandler ap;
+        private IGSCellEvents_OnStartPrintEventHandler onStartPrint;
 
-        private System.EventHandler aq;
+        private System.EventHandler onEndPrint;
 
-        private IGSCellEvents_OnClickChartSeriesEventHandler ar;
+        private IGSCellEvents_OnClickChartSeriesEventHandler onClickChartSeries;
 
-        private IGSCellEvents_OnAllowDeleteChartEventHandler at;
+        private IGSCellEvents_OnAllowDeleteChartEventHandler onAllowDeleteChart;
 
-        private IGSCellEvents_OnPrintNewPageEventHandler au;
+        private IGSCellEvents_OnPrintNewPageEventHandler onPrintNewPage;
 
-        private System.EventHandler av;
+        private System.EventHandler onBeforePreview;
 
-        private System.EventHandler aw;
+        private System.EventHandler onAfterPreview;
 
-        private IGSCellEvents_OnPrinterBusyEventHandler ax;
+        private IGSCellEvents_OnPrinterBusyEventHandler onPrinterBusy;
 
-        private IGSCellEvents_OnPrinterErrorEventHandler ay;
+        private IGSCellEvents_OnPrinterErrorEventHandler onPrinterError;
 
-        private IGSCellEvents_OnNewSpecPageEventHandler az;
+        private IGSCellEvents_OnNewSpecPageEventHandler onNewSpecPage;
 
-        private IGSCellEvents_OnMeasureReportTitleEventHandler ba;
+        private IGSCellEvents_OnMeasureReportTitleEventHandler onMeasureReportTitle;
 
-        private IGSCellEvents_OnMeasureReportTitleVBSEventHandler bb;
+        private IGSCellEvents_OnMeasureReportTitleVBSEventHandler onMeasureReportTitleVBS;
 
-        private IGSCellEvents_OnBeforeCopyEventHandler bc;
+        private IGSCellEvents_OnBeforeCopyEventHandler onBeforeCopy;
 
-        private IGSCellEvents_OnBeforePasteEventHandler bd;
+        private IGSCellEvents_OnBeforePasteEventHandler onBeforePaste;
 
-        private IGSCellEvents_OnCustomActiveEditorEventHandler be;
+        private IGSCellEvents_OnCustomActiveEditorEventHandler onCustomActiveEditor;
 
-        private IGSCellEvents_OnMouseMoveEventHandler bf;
+        private IGSCellEvents_OnMouseMoveEventHandler onMouseMove;
 
-        private IGSCellEvents_OnMouseUpEventHandler bg;
+        private IGSCellEvents_OnMouseUpEventHandler onMouseUp;
 
-        private IGSCellEvents_OnActiveSheetChangedEventHandler bh;
+        private IGSCellEvents_OnActiveSheetChangedEventHandler onActiveSheetChanged;
 
-        private IGSCellEvents_OnAfterPasteEventHandler bi;
+        private IGSCellEvents_OnAfterPasteEventHandler onAfterPaste;
 
-        private IGSCellEvents_OnAfterExportDataEventHandler bj;
+        private IGSCellEvents_OnAfterExportDataEventHandler onAfterExportData;
 
         public AxGSCell() :
                 base("1eab7671-2630-408a-865c-dc967ab2fbf8")
@@ -135,11 +135,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.d += value;
+                this.onActivate += value;
             }
             remove
             {
-                this.d -= value;
+                this.onActivate -= value;
             }
         }
 
@@ -147,11 +147,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.e += value;
+                this.onClick += value;
             }
             remove
             {
-                this.e -= value;
+                this.onClick -= value;
             }
         }
 
@@ -159,11 +159,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.f += value;
+                this.onCreate += value;
             }
             remove
             {
-                this.f -= value;
+                this.onCreate -= value;
             }
         }
 
@@ -171,11 +171,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.g += value;
+                this.onDblClick += value;
             }
             remove
             {
-                this.g -= value;
+                this.onDblClick -= value;
             }
         }
 
@@ -183,11 +183,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.h += value;
+                this.onDestroy += value;
             }
             remove
             {
-                this.h -= value;
+                this.onDestroy -= value;
             }
         }
 
@@ -195,11 +195,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.i += value;
+                this.onDeactivate += value;
             }
             remove
             {
-                this.i -= value;
+                this.onDeactivate -= value;
             }
         }
 
@@ -207,11 +207,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.j += value;
+                this.onKeyPress += value;
             }
             remove
             {
-                this.j -= value;
+                this.onKeyPress -= value;
             }
         }
 
@@ -219,11 +219,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.k += value;
+                this.onPaint += value;
             }
             remove
             {
-                this.k -= value;
+                this.onPaint -= value;
             }
         }
 
@@ -231,11 +231,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.l += value;
+                this.onKeyDown += value;
             }
             remove
             {
-                this.l -= value;
+                this.onKeyDown -= value;
             }
         }
 
@@ -243,11 +243,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.m += value;
+                this.onLClickGrid += value;
             }
             remove
             {
-                this.m -= value;
+                this.onLClickGrid -= value;
             }
         }
 
@@ -255,11 +255,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.n += value;
+                this.onRClickGrid += value;
             }
             remove
             {
-                this.n -= value;
+                this.onRClickGrid -= value;
             }
         }
 
@@ -267,11 +267,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.o += value;
+                this.onGetCellData += value;
             }
             remove
             {
-                this.o -= value;
+                this.onGetCellData -= value;
             }
         }
 
@@ -279,11 +279,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.p += value;
+                this.onInputFormula2 += value;
             }
             remove
             {
-                this.p -= value;
+                this.onInputFormula2 -= value;
             }
         }
 
@@ -291,11 +291,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.q += value;
+                this.onAllowDeleteCell += value;
             }
             remove
             {
-                this.q -= value;
+                this.onAllowDeleteCell -= value;
             }
         }
 
@@ -303,11 +303,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.r += value;
+                this.onAllowEditCell += value;
             }
             remove
             {
-                this.r -= value;
+                this.onAllowEditCell -= value;
             }
         }
 
@@ -315,11 +315,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.s += value;
+                this.onAllowInputFormula += value;
             }
             remove
             {
-                this.s -= value;
+                this.onAllowInputFormula -= value;
             }
         }
 
@@ -327,11 +327,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.t += value;
+                this.onAllowSizeCol += value;
             }
             remove
             {
-                this.t -= value;
+                this.onAllowSizeCol -= value;
             }
         }
 
@@ -339,11 +339,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.u += value;
+                this.onAllowSizeRow += value;
             }
             remove
             {
-                this.u -= value;
+                this.onAllowSizeRow -= value;
             }
         }
 
@@ -351,11 +351,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.v += value;
+                this.onPageChange += value;
             }
             remove
             {
-                this.v -= value;
+                this.onPageChange -= value;
             }
         }
 
@@ -363,11 +363,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.w += value;
+                this.onLClickCorner += value;
             }
             remove
             {
-                this.w -= value;
+                this.onLClickCorner -= value;
             }
         }
 
@@ -375,11 +375,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.x += value;
+                this.onLClickSideLabel += value;
             }
             remove
             {
-                this.x -= value;
+                this.onLClickSideLabel -= value;
             }
         }
 
@@ -387,11 +387,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.y += value;
+                this.onEditFinish += value;
             }
             remove
             {
-                this.y -= value;
+                this.onEditFinish -= value;
             }
         }
 
@@ -399,11 +399,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.z += value;
+                this.onInputFormula += value;
             }
             remove
             {
-                this.z -= value;
+                this.onInputFormula -= value;
             }
         }
 
@@ -411,11 +411,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.aa += value;
+                this.onLClickTopLabel += value;
             }
             remove
             {
-                this.aa -= value;
+                this.onLClickTopLabel -= value;
             }
         }
 
@@ -423,11 +423,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.ab += value;
+                this.onSetCellData += value;
             }
             remove
             {
-                this.ab -= value;
+                this.onSetCellData -= value;
             }
         }
 
@@ -435,11 +435,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.ac += value;
+                this.onRClickSideLabel += value;
             }
             remove
             {
-                this.ac -= value;
+                this.onRClickSideLabel -= value;
             }
         }
 
@@ -447,11 +447,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.ad += value;
+                this.onRClickTopLabel += value;
             }
             remove
             {
-                this.ad -= value;
+                this.onRClickTopLabel -= value;
             }
         }
 
@@ -459,11 +459,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.ae += value;
+                this.onDClickGrid += value;
             }
             remove
             {
-                this.ae -= value;
+                this.onDClickGrid -= value;
             }
         }
 
@@ -471,11 +471,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.af += value;
+                this.onCellChange += value;
             }
             remove
             {
-                this.af -= value;
+                this.onCellChange -= value;
             }
         }
 
@@ -483,11 +483,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.ag += value;
+                this.onKeyDownVBS += value;
             }
             remove
             {
-                this.ag -= value;
+                this.onKeyDownVBS -= value;
             }
         }
 
@@ -495,11 +495,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.ah += value;
+                this.onCharDown += value;
             }
             remove
             {
-                this.ah -= value;
+                this.onCharDown -= value;
             }
         }
 
@@ -507,11 +507,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.ai += value;
+                this.onCharDownVBS += value;
             }
             remove
             {
-                this.ai -= value;
+                this.onCharDownVBS -= value;
             }
         }
 
@@ -519,11 +519,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.aj += value;
+                this.onRowChange += value;
             }
             remove
             {
-                this.aj -= value;
+                this.onRowChange -= value;
             }
         }
 
@@ -531,11 +531,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.ak += value;
+                this.onColChange += value;
             }
             remove
             {
-                this.ak -= value;
+                this.onColChange -= value;
             }
         }
 
@@ -543,11 +543,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.al += value;
+                this.onGetCellDataVBS += value;
             }
             remove
             {
-                this.al -= value;
+                this.onGetCellDataVBS -= value;
             }
         }
 
@@ -555,11 +555,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.am += value;
+                this.onAllowInputFormulaVBS += value;
             }
             remove
             {
-                this.am -= value;
+                this.onAllowInputFormulaVBS -= value;
             }
         }
 
@@ -567,11 +567,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.an += value;
+                this.dblClick += value;
             }
             remove
             {
-                this.an -= value;
+                this.dblClick -= value;
             }
         }
 
@@ -579,11 +579,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.ao += value;
+                this.onContentChange += value;
             }
             remove
             {
-                this.ao -= value;
+                this.onContentChange -= value;
             }
         }
 
@@ -591,11 +591,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.ap += value;
+                this.onStartPrint += value;
             }
             remove
             {
-                this.ap -= value;
+                this.onStartPrint -= value;
             }
         }
 
@@ -603,11 +603,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.aq += value;
+                this.onEndPrint += value;
             }
             remove
             {
-                this.aq -= value;
+                this.onEndPrint -= value;
             }
         }
 
@@ -615,11 +615,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.ar += value;
+                this.onClickChartSeries += value;
             }
             remove
             {
-                this.ar -= value;
+                this.onClickChartSeries -= value;
             }
         }
 
@@ -627,11 +627,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.at += value;
+                this.onAllowDeleteChart += value;
             }
             remove
             {
-                this.at -= value;
+                this.onAllowDeleteChart -= value;
             }
         }
 
@@ -639,11 +639,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.au += value;
+                this.onPrintNewPage += value;
             }
             remove
             {
-                this.au -= value;
+                this.onPrintNewPage -= value;
             }
         }
 
@@ -651,11 +651,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.av += value;
+                this.onBeforePreview += value;
             }
             remove
             {
-                this.av -= value;
+                this.onBeforePreview -= value;
             }
         }
 
@@ -663,11 +663,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.aw += value;
+                this.onAfterPreview += value;
             }
             remove
             {
-                this.aw -= value;
+                this.onAfterPreview -= value;
             }
         }
 
@@ -675,11 +675,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.ax += value;
+                this.onPrinterBusy += value;
             }
             remove
             {
-                this.ax -= value;
+                this.onPrinterBusy -= value;
             }
         }
 
@@ -687,11 +687,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.ay += value;
+                this.onPrinterError += value;
             }
             remove
             {
-                this.ay -= value;
+                this.onPrinterError -= value;
             }
         }
 
@@ -699,11 +699,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.az += value;
+                this.onNewSpecPage += value;
             }
             remove
             {
-                this.az -= value;
+                this.onNewSpecPage -= value;
             }
         }
 
@@ -711,11 +711,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.ba += value;
+                this.onMeasureReportTitle += value;
             }
             remove
             {
-                this.ba -= value;
+                this.onMeasureReportTitle -= value;
             }
         }
 
@@ -723,11 +723,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.bb += value;
+                this.onMeasureReportTitleVBS += value;
             }
             remove
             {
-                this.bb -= value;
+                this.onMeasureReportTitleVBS -= value;
             }
         }
 
@@ -735,11 +735,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.bc += value;
+                this.onBeforeCopy += value;
             }
             remove
             {
-                this.bc -= value;
+                this.onBeforeCopy -= value;
             }
         }
 
@@ -747,11 +747,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.bd += value;
+                this.onBeforePaste += value;
             }
             remove
             {
-                this.bd -= value;
+                this.onBeforePaste -= value;
             }
         }
 
@@ -759,11 +759,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.be += value;
+                this.onCustomActiveEditor += value;
             }
             remove
             {
-                this.be -= value;
+                this.onCustomActiveEditor -= value;
             }
         }
 
@@ -771,11 +771,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.bf += value;
+                this.onMouseMove += value;
             }
             remove
             {
-                this.bf -= value;
+                this.onMouseMove -= value;
             }
         }
 
@@ -783,29 +783,29 @@ namespace AxGSCellPro
         {
             add
             {
-                this.bg += value;
+                this.onMouseUp += value;
             }
             remove
             {
-                this.bg -= value;
+                this.onMouseUp -= value;
             }
         }
 
         /// <summary>
-        /// Handler storage for each event lives in a separate field (bh, bi, bj). Adding or
-        /// removing a handler only changes that field's delegate list; nothing here connects to the
-        /// control. A handler added twice is called twice, and removing one not present does
-        /// nothing.
+        /// Handler storage for each event lives in a separate field (onActiveSheetChanged,
+        /// onAfterPaste, onAfterExportData). Adding or removing a handler only changes that field's
+        /// delegate list; nothing here connects to the control. A handler added twice is called
+        /// twice, and removing one not present does nothing.
         /// </summary>
         public event IGSCellEvents_OnActiveSheetChangedEventHandler OnActiveSheetChanged
         {
             add
             {
-                this.bh += value;
+                this.onActiveSheetChanged += value;
             }
             remove
             {
-                this.bh -= value;
+                this.onActiveSheetChanged -= value;
             }
         }
 
@@ -816,11 +816,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.bi += value;
+                this.onAfterPaste += value;
             }
             remove
             {
-                this.bi -= value;
+                this.onAfterPaste -= value;
             }
         }
 
@@ -831,11 +831,11 @@ namespace AxGSCellPro
         {
             add
             {
-                this.bj += value;
+                this.onAfterExportData += value;
             }
             remove
             {
-                this.bj -= value;
+                this.onAfterExportData -= value;
             }
         }
 

@@ -6,305 +6,305 @@ namespace AxGSCellPro
     {
         internal void RaiseOnOnActivate(object sender, System.EventArgs e)
         {
-            if ((this.d != null))
+            if ((this.onActivate != null))
             {
-                this.d(sender, e);
+                this.onActivate(sender, e);
             }
         }
         
         internal void RaiseOnOnClick(object sender, System.EventArgs e)
         {
-            if ((this.e != null))
+            if ((this.onClick != null))
             {
-                this.e(sender, e);
+                this.onClick(sender, e);
             }
         }
         
         internal void RaiseOnOnCreate(object sender, System.EventArgs e)
         {
-            if ((this.f != null))
+            if ((this.onCreate != null))
             {
-                this.f(sender, e);
+                this.onCreate(sender, e);
             }
         }
         
         internal void RaiseOnOnDblClick(object sender, System.EventArgs e)
         {
-            if ((this.g != null))
+            if ((this.onDblClick != null))
             {
-                this.g(sender, e);
+                this.onDblClick(sender, e);
             }
         }
         
         internal void RaiseOnOnDestroy(object sender, System.EventArgs e)
         {
-            if ((this.h != null))
+            if ((this.onDestroy != null))
             {
-                this.h(sender, e);
+                this.onDestroy(sender, e);
             }
         }
         
         internal void RaiseOnOnDeactivate(object sender, System.EventArgs e)
         {
-            if ((this.i != null))
+            if ((this.onDeactivate != null))
             {
-                this.i(sender, e);
+                this.onDeactivate(sender, e);
             }
         }
         
         internal void RaiseOnOnKeyPress(object sender, IGSCellEvents_OnKeyPressEvent e)
         {
-            if ((this.j != null))
+            if ((this.onKeyPress != null))
             {
-                this.j(sender, e);
+                this.onKeyPress(sender, e);
             }
         }
         
         internal void RaiseOnOnPaint(object sender, System.EventArgs e)
         {
-            if ((this.k != null))
+            if ((this.onPaint != null))
             {
-                this.k(sender, e);
+                this.onPaint(sender, e);
             }
         }
         
         internal void RaiseOnOnKeyDown(object sender, IGSCellEvents_OnKeyDownEvent e)
         {
-            if ((this.l != null))
+            if ((this.onKeyDown != null))
             {
-                this.l(sender, e);
+                this.onKeyDown(sender, e);
             }
         }
         
         internal void RaiseOnOnLClickGrid(object sender, IGSCellEvents_OnLClickGridEvent e)
         {
-            if ((this.m != null))
+            if ((this.onLClickGrid != null))
             {
-                this.m(sender, e);
+                this.onLClickGrid(sender, e);
             }
         }
         
         internal void RaiseOnOnRClickGrid(object sender, IGSCellEvents_OnRClickGridEvent e)
         {
-            if ((this.n != null))
+            if ((this.onRClickGrid != null))
             {
-                this.n(sender, e);
+                this.onRClickGrid(sender, e);
             }
         }
         
         internal void RaiseOnOnGetCellData(object sender, IGSCellEvents_OnGetCellDataEvent e)
         {
-            if ((this.o != null))
+            if ((this.onGetCellData != null))
             {
-                this.o(sender, e);
+                this.onGetCellData(sender, e);
             }
         }
         
         internal void RaiseOnOnInputFormula2(object sender, IGSCellEvents_OnInputFormula2Event e)
         {
-            if ((this.p != null))
+            if ((this.onInputFormula2 != null))
             {
-                this.p(sender, e);
+                this.onInputFormula2(sender, e);
             }
         }
         
         internal void RaiseOnOnAllowDeleteCell(object sender, IGSCellEvents_OnAllowDeleteCellEvent e)
         {
-            if ((this.q != null))
+            if ((this.onAllowDeleteCell != null))
             {
-                this.q(sender, e);
+                this.onAllowDeleteCell(sender, e);
             }
         }
         
         internal void RaiseOnOnAllowEditCell(object sender, IGSCellEvents_OnAllowEditCellEvent e)
         {
-            if ((this.r != null))
+            if ((this.onAllowEditCell != null))
             {
-                this.r(sender, e);
+                this.onAllowEditCell(sender, e);
             }
         }
         
         internal void RaiseOnOnAllowInputFormula(object sender, IGSCellEvents_OnAllowInputFormulaEvent e)
         {
-            if ((this.s != null))
+            if ((this.onAllowInputFormula != null))
             {
-                this.s(sender, e);
+                this.onAllowInputFormula(sender, e);
             }
         }
         
         internal void RaiseOnOnAllowSizeCol(object sender, IGSCellEvents_OnAllowSizeColEvent e)
         {
-            if ((this.t != null))
+            if ((this.onAllowSizeCol != null))
             {
-                this.t(sender, e);
+                this.onAllowSizeCol(sender, e);
             }
         }
         
         internal void RaiseOnOnAllowSizeRow(object sender, IGSCellEvents_OnAllowSizeRowEvent e)
         {
-            if ((this.u != null))
+            if ((this.onAllowSizeRow != null))
             {
-                this.u(sender, e);
+                this.onAllowSizeRow(sender, e);
             }
         }
         
         internal void RaiseOnOnPageChange(object sender, IGSCellEvents_OnPageChangeEvent e)
         {
-            if ((this.v != null))
+            if ((this.onPageChange != null))
             {
-                this.v(sender, e);
+                this.onPageChange(sender, e);
             }
         }
         
         internal void RaiseOnOnLClickCorner(object sender, IGSCellEvents_OnLClickCornerEvent e)
         {
-            if ((this.w != null))
+            if ((this.onLClickCorner != null))
             {
-                this.w(sender, e);
+                this.onLClickCorner(sender, e);
             }
         }
         
         internal void RaiseOnOnLClickSideLabel(object sender, IGSCellEvents_OnLClickSideLabelEvent e)
         {
-            if ((this.x != null))
+            if ((this.onLClickSideLabel != null))
             {
-                this.x(sender, e);
+                this.onLClickSideLabel(sender, e);
             }
         }
         
         internal void RaiseOnOnEditFinish(object sender, IGSCellEvents_OnEditFinishEvent e)
         {
-            if ((this.y != null))
+            if ((this.onEditFinish != null))
             {
-                this.y(sender, e);
+                this.onEditFinish(sender, e);
             }
         }
         
         internal void RaiseOnOnInputFormula(object sender, IGSCellEvents_OnInputFormulaEvent e)
         {
-            if ((this.z != null))
+            if ((this.onInputFormula != null))
             {
-                this.z(sender, e);
+                this.onInputFormula(sender, e);
             }
         }
         
         internal void RaiseOnOnLClickTopLabel(object sender, IGSCellEvents_OnLClickTopLabelEvent e)
         {
-            if ((this.aa != null))
+            if ((this.onLClickTopLabel != null))
             {
-                this.aa(sender, e);
+                this.onLClickTopLabel(sender, e);
             }
         }
         
         internal void RaiseOnOnSetCellData(object sender, IGSCellEvents_OnSetCellDataEvent e)
         {
-            if ((this.ab != null))
+            if ((this.onSetCellData != null))
             {
-                this.ab(sender, e);
+                this.onSetCellData(sender, e);
             }
         }
         
         internal void RaiseOnOnRClickSideLabel(object sender, IGSCellEvents_OnRClickSideLabelEvent e)
         {
-            if ((this.ac != null))
+            if ((this.onRClickSideLabel != null))
             {
-                this.ac(sender, e);
+                this.onRClickSideLabel(sender, e);
             }
         }
         
         internal void RaiseOnOnRClickTopLabel(object sender, IGSCellEvents_OnRClickTopLabelEvent e)
         {
-            if ((this.ad != null))
+            if ((this.onRClickTopLabel != null))
             {
-                this.ad(sender, e);
+                this.onRClickTopLabel(sender, e);
             }
         }
         
         internal void RaiseOnOnDClickGrid(object sender, IGSCellEvents_OnDClickGridEvent e)
         {
-            if ((this.ae != null))
+            if ((this.onDClickGrid != null))
             {
-                this.ae(sender, e);
+                this.onDClickGrid(sender, e);
             }
         }
         
         internal void RaiseOnOnCellChange(object sender, IGSCellEvents_OnCellChangeEvent e)
         {
-            if ((this.af != null))
+            if ((this.onCellChange != null))
             {
-                this.af(sender, e);
+                this.onCellChange(sender, e);
             }
         }
         
         internal void RaiseOnOnKeyDownVBS(object sender, IGSCellEvents_OnKeyDownVBSEvent e)
         {
-            if ((this.ag != null))
+            if ((this.onKeyDownVBS != null))
             {
-                this.ag(sender, e);
+                this.onKeyDownVBS(sender, e);
             }
         }
         
         internal void RaiseOnOnCharDown(object sender, IGSCellEvents_OnCharDownEvent e)
         {
-            if ((this.ah != null))
+            if ((this.onCharDown != null))
             {
-                this.ah(sender, e);
+                this.onCharDown(sender, e);
             }
         }
         
         internal void RaiseOnOnCharDownVBS(object sender, IGSCellEvents_OnCharDownVBSEvent e)
         {
-            if ((this.ai != null))
+            if ((this.onCharDownVBS != null))
             {
-                this.ai(sender, e);
+                this.onCharDownVBS(sender, e);
             }
         }
         
         internal void RaiseOnOnRowChange(object sender, IGSCellEvents_OnRowChangeEvent e)
         {
-            if ((this.aj != null))
+            if ((this.onRowChange != null))
             {
-                this.aj(sender, e);
+                this.onRowChange(sender, e);
             }
         }
         
         internal void RaiseOnOnColChange(object sender, IGSCellEvents_OnColChangeEvent e)
         {
-            if ((this.ak != null))
+            if ((this.onColChange != null))
             {
-                this.ak(sender, e);
+                this.onColChange(sender, e);
             }
         }
         
         internal void RaiseOnOnGetCellDataVBS(object sender, IGSCellEvents_OnGetCellDataVBSEvent e)
         {
-            if ((this.al != null))
+            if ((this.onGetCellDataVBS != null))
             {
-                this.al(sender, e);
+                this.onGetCellDataVBS(sender, e);
             }
         }
         
         internal void RaiseOnOnAllowInputFormulaVBS(object sender, IGSCellEvents_OnAllowInputFormulaVBSEvent e)
         {
-            if ((this.am != null))
+            if ((this.onAllowInputFormulaVBS != null))
             {
-                this.am(sender, e);
+                this.onAllowInputFormulaVBS(sender, e);
             }
         }
         
         internal void RaiseOnDblClick(object sender, System.EventArgs e)
         {
-            if ((this.an != null))
+            if ((this.dblClick != null))
             {
-                this.an(sender, e);
+                this.dblClick(sender, e);
             }
         }
         
         internal void RaiseOnOnContentChange(object sender, IGSCellEvents_OnContentChangeEvent e)
         {
-            if ((this.ao != null))
+            if ((this.onContentChange != null))
             {
-                this.ao(sender, e);
+                this.onContentChange(sender, e);
             }
         }
         
@@ -316,25 +316,25 @@ namespace AxGSCellPro
         {
             // With no handlers, the multicaster copies back the same values it put into the
             // argument object, so ref parameters come back unchanged.
-            if ((this.ap != null))
+            if ((this.onStartPrint != null))
             {
-                this.ap(sender, e);
+                this.onStartPrint(sender, e);
             }
         }
         
         internal void RaiseOnOnEndPrint(object sender, System.EventArgs e)
         {
-            if ((this.aq != null))
+            if ((this.onEndPrint != null))
             {
-                this.aq(sender, e);
+                this.onEndPrint(sender, e);
             }
         }
         
         internal void RaiseOnOnClickChartSeries(object sender, IGSCellEvents_OnClickChartSeriesEvent e)
         {
-            if ((this.ar != null))
+            if ((this.onClickChartSeries != null))
             {
-                this.ar(sender, e);
+                this.onClickChartSeries(sender, e);
             }
         }
         
@@ -344,33 +344,33 @@ namespace AxGSCellPro
         /// </summary>
         internal void RaiseOnOnAllowDeleteChart(object sender, IGSCellEvents_OnAllowDeleteChartEvent e)
         {
-            if ((this.at != null))
+            if ((this.onAllowDeleteChart != null))
             {
-                this.at(sender, e);
+                this.onAllowDeleteChart(sender, e);
             }
         }
         
         internal void RaiseOnOnPrintNewPage(object sender, IGSCellEvents_OnPrintNewPageEvent e)
         {
-            if ((this.au != null))
+            if ((this.onPrintNewPage != null))
             {
-                this.au(sender, e);
+                this.onPrintNewPage(sender, e);
             }
         }
         
         internal void RaiseOnOnBeforePreview(object sender, System.EventArgs e)
         {
-            if ((this.av != null))
+            if ((this.onBeforePreview != null))
             {
-                this.av(sender, e);
+                this.onBeforePreview(sender, e);
             }
         }
         
         internal void RaiseOnOnAfterPreview(object sender, System.EventArgs e)
         {
-            if ((this.aw != null))
+            if ((this.onAfterPreview != null))
             {
-                this.aw(sender, e);
+                this.onAfterPreview(sender, e);
             }
         }
         
@@ -379,25 +379,25 @@ namespace AxGSCellPro
         /// </summary>
         internal void RaiseOnOnPrinterBusy(object sender, IGSCellEvents_OnPrinterBusyEvent e)
         {
-            if ((this.ax != null))
+            if ((this.onPrinterBusy != null))
             {
-                this.ax(sender, e);
+                this.onPrinterBusy(sender, e);
             }
         }
         
         internal void RaiseOnOnPrinterError(object sender, IGSCellEvents_OnPrinterErrorEvent e)
         {
-            if ((this.ay != null))
+            if ((this.onPrinterError != null))
             {
-                this.ay(sender, e);
+                this.onPrinterError(sender, e);
             }
         }
         
         internal void RaiseOnOnNewSpecPage(object sender, IGSCellEvents_OnNewSpecPageEvent e)
         {
-            if ((this.az != null))
+            if ((this.onNewSpecPage != null))
             {
-                this.az(sender, e);
+                this.onNewSpecPage(sender, e);
             }
         }
         
@@ -407,17 +407,17 @@ namespace AxGSCellPro
         /// </summary>
         internal void RaiseOnOnMeasureReportTitle(object sender, IGSCellEvents_OnMeasureReportTitleEvent e)
         {
-            if ((this.ba != null))
+            if ((this.onMeasureReportTitle != null))
             {
-                this.ba(sender, e);
+                this.onMeasureReportTitle(sender, e);
             }
         }
         
         internal void RaiseOnOnMeasureReportTitleVBS(object sender, IGSCellEvents_OnMeasureReportTitleVBSEvent e)
         {
-            if ((this.bb != null))
+            if ((this.onMeasureReportTitleVBS != null))
             {
-                this.bb(sender, e);
+                this.onMeasureReportTitleVBS(sender, e);
             }
         }
         
@@ -427,9 +427,9 @@ namespace AxGSCellPro
         /// </summary>
         internal void RaiseOnOnBeforeCopy(object sender, IGSCellEvents_OnBeforeCopyEvent e)
         {
-            if ((this.bc != null))
+            if ((this.onBeforeCopy != null))
             {
-                this.bc(sender, e);
+                this.onBeforeCopy(sender, e);
             }
         }
         
@@ -439,9 +439,9 @@ namespace AxGSCellPro
         /// </summary>
         internal void RaiseOnOnBeforePaste(object sender, IGSCellEvents_OnBeforePasteEvent e)
         {
-            if ((this.bd != null))
+            if ((this.onBeforePaste != null))
             {
-                this.bd(sender, e);
+                this.onBeforePaste(sender, e);
             }
         }
         
@@ -450,25 +450,25 @@ namespace AxGSCellPro
         /// </summary>
         internal void RaiseOnOnCustomActiveEditor(object sender, IGSCellEvents_OnCustomActiveEditorEvent e)
         {
-            if ((this.be != null))
+            if ((this.onCustomActiveEditor != null))
             {
-                this.be(sender, e);
+                this.onCustomActiveEditor(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseMove(object sender, IGSCellEvents_OnMouseMoveEvent e)
         {
-            if ((this.bf != null))
+            if ((this.onMouseMove != null))
             {
-                this.bf(sender, e);
+                this.onMouseMove(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseUp(object sender, IGSCellEvents_OnMouseUpEvent e)
         {
-            if ((this.bg != null))
+            if ((this.onMouseUp != null))
             {
-                this.bg(sender, e);
+                this.onMouseUp(sender, e);
             }
         }
 
@@ -476,14 +476,14 @@ namespace AxGSCellPro
         /// e.oldPage and e.newPage report the switch; nothing is returned to the control.
         /// </summary>
         internal void RaiseOnOnActiveSheetChanged(object sender, IGSCellEvents_OnActiveSheetChangedEvent e) {
-            if ((this.bh != null)) {
-                this.bh(sender, e);
+            if ((this.onActiveSheetChanged != null)) {
+                this.onActiveSheetChanged(sender, e);
             }
         }
 
         internal void RaiseOnOnAfterPaste(object sender, IGSCellEvents_OnAfterPasteEvent e) {
-            if ((this.bi != null)) {
-                this.bi(sender, e);
+            if ((this.onAfterPaste != null)) {
+                this.onAfterPaste(sender, e);
             }
         }
 
@@ -492,8 +492,8 @@ namespace AxGSCellPro
         /// back.
         /// </summary>
         internal void RaiseOnOnAfterExportData(object sender, IGSCellEvents_OnAfterExportDataEvent e) {
-            if ((this.bj != null)) {
-                this.bj(sender, e);
+            if ((this.onAfterExportData != null)) {
+                this.onAfterExportData(sender, e);
             }
         }
     }
