@@ -20,8 +20,7 @@ namespace AxGSCellPro
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("CheckPaper", AxHost.ActiveXInvokeKind.MethodInvoke);
             // The values go to the control unchanged. Paper size codes, names and dimensions are
             // not checked here, so out-of-range values reach the control as given.
-            int returnValue = ocx.CheckPaper(paperSize, paperName, paperWidth, paperHeight);
-            return returnValue;
+            return ocx.CheckPaper(paperSize, paperName, paperWidth, paperHeight);
         }
 
         
@@ -44,8 +43,7 @@ namespace AxGSCellPro
             data = null;
             // The cell data comes back as a boxed object whose runtime type is chosen by the
             // control. Callers must test its type before casting it.
-            bool returnValue = ocx.DoGetPageCellData(col, row, page, out data);
-            return returnValue;
+            return ocx.DoGetPageCellData(col, row, page, out data);
         }
 
         
@@ -79,8 +77,7 @@ namespace AxGSCellPro
             // This reads the next cell of the current selection. Each call depends on state held
             // inside the control, so the result depends on earlier calls to the
             // first-selected-cell methods.
-            bool returnValue = ocx.DoGetNextSelectedCell(out col, out row);
-            return returnValue;
+            return ocx.DoGetNextSelectedCell(out col, out row);
         }
 
         
@@ -107,8 +104,7 @@ namespace AxGSCellPro
             // BeginUpdate and EndUpdate are separate pass-through calls with no pairing enforced
             // here. If an exception happens between them, EndUpdate is not called unless the
             // caller uses try/finally.
-            int returnValue = ocx.BeginUpdate();
-            return returnValue;
+            return ocx.BeginUpdate();
         }
 
         
@@ -118,8 +114,7 @@ namespace AxGSCellPro
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("EndUpdate", AxHost.ActiveXInvokeKind.MethodInvoke);
             // The integer result is returned as the control gives it. This wrapper assigns no
             // meaning to its value.
-            int returnValue = ocx.EndUpdate();
-            return returnValue;
+            return ocx.EndUpdate();
         }
 
         
@@ -147,8 +142,7 @@ namespace AxGSCellPro
             // Unlike the other getters, the text is passed by ref and is not reset first. If the
             // control does not write to it, whatever the caller passed in comes back unchanged.
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DoGetFormula", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool returnValue = ocx.DoGetFormula(col, row, ref text);
-            return returnValue;
+            return ocx.DoGetFormula(col, row, ref text);
         }
 
         
@@ -156,8 +150,7 @@ namespace AxGSCellPro
         public virtual bool IsFormulaCell(int col, int row)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("IsFormulaCell", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool returnValue = ocx.IsFormulaCell(col, row);
-            return returnValue;
+            return ocx.IsFormulaCell(col, row);
         }
 
         
@@ -235,8 +228,7 @@ namespace AxGSCellPro
             // false. The boxed value's type and unit are whatever the control reports.
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DoGetRowHeightVB", AxHost.ActiveXInvokeKind.MethodInvoke);
             height = null;
-            bool returnValue = ocx.DoGetRowHeightVB(row, out height);
-            return returnValue;
+            return ocx.DoGetRowHeightVB(row, out height);
         }
 
         
@@ -271,8 +263,7 @@ namespace AxGSCellPro
             // for the width.
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DoGetColWidthVB", AxHost.ActiveXInvokeKind.MethodInvoke);
             width = null;
-            bool returnValue = ocx.DoGetColWidthVB(col, out width);
-            return returnValue;
+            return ocx.DoGetColWidthVB(col, out width);
         }
 
         
@@ -280,8 +271,7 @@ namespace AxGSCellPro
         public virtual bool IsModified()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("IsModified", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool returnValue = ocx.IsModified();
-            return returnValue;
+            return ocx.IsModified();
         }
 
         
@@ -302,8 +292,7 @@ namespace AxGSCellPro
             // instead.
             col = null;
             row = null;
-            bool returnValue = ocx.DoGetFirstSelectedCellVB(out col, out row);
-            return returnValue;
+            return ocx.DoGetFirstSelectedCellVB(out col, out row);
         }
 
         
@@ -347,8 +336,7 @@ namespace AxGSCellPro
             row = 0;
             // This starts the selection walk that DoGetNextSelectedCell continues. Call it first
             // so the control's iteration state is set up.
-            bool returnValue = ocx.DoGetFirstSelectedCell(out col, out row);
-            return returnValue;
+            return ocx.DoGetFirstSelectedCell(out col, out row);
         }
 
         
@@ -359,8 +347,7 @@ namespace AxGSCellPro
             // The control's result is unboxed directly to double. If the control returns a value
             // of any other runtime type, including null, this cast throws, and no fallback value
             // is used.
-            double returnValue = (double)ocx.DoGetPageCellValue(col, row, page);
-            return returnValue;
+            return (double)ocx.DoGetPageCellValue(col, row, page);
         }
 
         
@@ -400,8 +387,7 @@ namespace AxGSCellPro
         public virtual int DoGetTopRow()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DoGetTopRow", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int returnValue = ocx.DoGetTopRow();
-            return returnValue;
+            return ocx.DoGetTopRow();
         }
 
         
@@ -409,8 +395,7 @@ namespace AxGSCellPro
         public virtual int DoGetLeftCol()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DoGetLeftCol", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int returnValue = ocx.DoGetLeftCol();
-            return returnValue;
+            return ocx.DoGetLeftCol();
         }
 
         
@@ -432,8 +417,7 @@ namespace AxGSCellPro
             outResult = null;
             // The boolean reports whether evaluation succeeded. Read outResult only when it is
             // true, because otherwise it may still be null.
-            bool returnValue = ocx.ExeExpression(expression, out outResult);
-            return returnValue;
+            return ocx.ExeExpression(expression, out outResult);
         }
 
         
@@ -444,8 +428,7 @@ namespace AxGSCellPro
             // colour value, not a System.Drawing.Color. To pass a Color, convert it before
             // calling, for example with ColorTranslator.ToOle.
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("SetPallette", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool returnValue = ocx.SetPallette(palletteIndex, aColor);
-            return returnValue;
+            return ocx.SetPallette(palletteIndex, aColor);
         }
 
         
@@ -469,8 +452,7 @@ namespace AxGSCellPro
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DoSaveFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             // A failed save is reported only through the false result; no exception is raised
             // here. Callers must check the result before they clear the modified flag.
-            bool returnValue = ocx.DoSaveFile(fileName);
-            return returnValue;
+            return ocx.DoSaveFile(fileName);
         }
 
         
@@ -480,8 +462,7 @@ namespace AxGSCellPro
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DoOpenFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             // Opening a file has the same rule: false means failure, and this wrapper raises no
             // exception.
-            bool returnValue = ocx.DoOpenFile(fileName);
-            return returnValue;
+            return ocx.DoOpenFile(fileName);
         }
 
         
@@ -511,8 +492,7 @@ namespace AxGSCellPro
         public virtual int DoGetTotalPages()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DoGetTotalPages", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int returnValue = ocx.DoGetTotalPages();
-            return returnValue;
+            return ocx.DoGetTotalPages();
         }
 
         
@@ -563,8 +543,7 @@ namespace AxGSCellPro
             name = null;
             // The integer result comes from the control as it is, and it is separate from the
             // boxed font values.
-            int returnValue = ocx.DoGetCellFont(col, row, out size, out style, out name);
-            return returnValue;
+            return ocx.DoGetCellFont(col, row, out size, out style, out name);
         }
 
         
@@ -580,8 +559,7 @@ namespace AxGSCellPro
         public virtual int DoGetCellAlignment(int col, int row)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DoGetCellAlignment", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int returnValue = ocx.DoGetCellAlignment(col, row);
-            return returnValue;
+            return ocx.DoGetCellAlignment(col, row);
         }
 
         
@@ -675,8 +653,7 @@ namespace AxGSCellPro
             unit_ = null;
             minus = null;
             scientifc = null;
-            short returnValue = ocx.DoGetCellNumberStyle(col, row, out commas, out percent, out @decimal, out currency, out unit_, out minus, out scientifc);
-            return returnValue;
+            return ocx.DoGetCellNumberStyle(col, row, out commas, out percent, out @decimal, out currency, out unit_, out minus, out scientifc);
         }
 
         
@@ -731,8 +708,7 @@ namespace AxGSCellPro
             backColor = null;
             // The colours come back boxed, and the short result is separate from them. Unlike
             // GetPalletteColor, no Color conversion is done here.
-            short returnValue = ocx.DoGetCellColor(col, row, out foreColor, out backColor);
-            return returnValue;
+            return ocx.DoGetCellColor(col, row, out foreColor, out backColor);
         }
 
         
@@ -774,8 +750,7 @@ namespace AxGSCellPro
         public virtual int DoGetRowBestHeight(int row)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DoGetRowBestHeight", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int returnValue = ocx.DoGetRowBestHeight(row);
-            return returnValue;
+            return ocx.DoGetRowBestHeight(row);
         }
 
         
@@ -783,8 +758,7 @@ namespace AxGSCellPro
         public virtual int DoGetColBestWidth(int col)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DoGetColBestWidth", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int returnValue = ocx.DoGetColBestWidth(col);
-            return returnValue;
+            return ocx.DoGetColBestWidth(col);
         }
 
         
@@ -836,8 +810,7 @@ namespace AxGSCellPro
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DoGetCellNote", AxHost.ActiveXInvokeKind.MethodInvoke);
             // The note string is returned exactly as the control gives it. Whether a cell with no
             // note returns null or an empty string depends on the control.
-            string returnValue = ocx.DoGetCellNote(col, row);
-            return returnValue;
+            return ocx.DoGetCellNote(col, row);
         }
     }
 }

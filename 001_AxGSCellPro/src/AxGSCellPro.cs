@@ -928,8 +928,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DoSetCellFormatString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int DoSetCellFormatString_retval = this.ocx.DoSetCellFormatString(col, row, formatStr);
-            return DoSetCellFormatString_retval;
+            return this.ocx.DoSetCellFormatString(col, row, formatStr);
         }
 
         public virtual int DoSetCellFormatID(int col, int row, int formatID)
@@ -938,8 +937,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DoSetCellFormatID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int DoSetCellFormatID_retval = this.ocx.DoSetCellFormatID(col, row, formatID);
-            return DoSetCellFormatID_retval;
+            return this.ocx.DoSetCellFormatID(col, row, formatID);
         }
 
         /// <summary>
@@ -965,8 +963,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DoExportExcelFileEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int DoExportExcelFileEx_retval = this.ocx.DoExportExcelFileEx(fileName, overWrite);
-            return DoExportExcelFileEx_retval;
+            return this.ocx.DoExportExcelFileEx(fileName, overWrite);
         }
 
         /// <summary>
@@ -998,8 +995,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLicenceFlag", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool GetLicenceFlag_retval = this.ocx.GetLicenceFlag();
-            return GetLicenceFlag_retval;
+            return this.ocx.GetLicenceFlag();
         }
 
         public virtual void AutoRowHeight()
@@ -1030,8 +1026,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_CellHorAlign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int get_CellHorAlign_retval = this.ocx.get_CellHorAlign(col, row);
-            return get_CellHorAlign_retval;
+            return this.ocx.get_CellHorAlign(col, row);
         }
 
         public virtual void set_CellHorAlign(int col, int row, int value)
@@ -1049,8 +1044,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_CellVerAlign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int get_CellVerAlign_retval = this.ocx.get_CellVerAlign(col, row);
-            return get_CellVerAlign_retval;
+            return this.ocx.get_CellVerAlign(col, row);
         }
 
         public virtual void set_CellVerAlign(int col, int row, int value)
@@ -1081,8 +1075,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Palette", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int get_Palette_retval = this.ocx.get_Palette(index);
-            return get_Palette_retval;
+            return this.ocx.get_Palette(index);
         }
 
         /// <summary>
@@ -1106,8 +1099,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_CellForeColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int get_CellForeColor_retval = this.ocx.get_CellForeColor(col, row);
-            return get_CellForeColor_retval;
+            return this.ocx.get_CellForeColor(col, row);
         }
 
         public virtual void set_CellForeColor(int col, int row, int value)
@@ -1125,8 +1117,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_CellBackColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int get_CellBackColor_retval = this.ocx.get_CellBackColor(col, row);
-            return get_CellBackColor_retval;
+            return this.ocx.get_CellBackColor(col, row);
         }
 
         public virtual void set_CellBackColor(int col, int row, int value)
@@ -1148,8 +1139,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ColumnNameByIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ColumnNameByIndex_retval = this.ocx.ColumnNameByIndex(aCol, isRCReferenceStyle);
-            return ColumnNameByIndex_retval;
+            return this.ocx.ColumnNameByIndex(aCol, isRCReferenceStyle);
         }
 
         public virtual int ColumnIndexByName(string aName)
@@ -1158,8 +1148,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ColumnIndexByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ColumnIndexByName_retval = this.ocx.ColumnIndexByName(aName);
-            return ColumnIndexByName_retval;
+            return this.ocx.ColumnIndexByName(aName);
         }
 
         public virtual string RowNameByIndex(int aRow, bool isRCReferenceStyle)
@@ -1168,8 +1157,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RowNameByIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string RowNameByIndex_retval = this.ocx.RowNameByIndex(aRow, isRCReferenceStyle);
-            return RowNameByIndex_retval;
+            return this.ocx.RowNameByIndex(aRow, isRCReferenceStyle);
         }
 
         public virtual int PageColCount()
@@ -1178,8 +1166,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PageColCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int PageColCount_retval = this.ocx.PageColCount();
-            return PageColCount_retval;
+            return this.ocx.PageColCount();
         }
 
         public virtual int PageRowCount()
@@ -1188,8 +1175,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PageRowCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int PageRowCount_retval = this.ocx.PageRowCount();
-            return PageRowCount_retval;
+            return this.ocx.PageRowCount();
         }
 
         public virtual void PreparePrint()
@@ -1207,8 +1193,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DoGetCellStyle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object DoGetCellStyle_retval = this.ocx.DoGetCellStyle(col, row);
-            return DoGetCellStyle_retval;
+            return this.ocx.DoGetCellStyle(col, row);
         }
 
         /// <summary>
@@ -1259,8 +1244,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Base64Encode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string Base64Encode_retval = this.ocx.Base64Encode(input);
-            return Base64Encode_retval;
+            return this.ocx.Base64Encode(input);
         }
 
         public virtual string Base64Decode(string input)
@@ -1269,8 +1253,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Base64Decode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string Base64Decode_retval = this.ocx.Base64Decode(input);
-            return Base64Decode_retval;
+            return this.ocx.Base64Decode(input);
         }
 
         public virtual string GSCellVersion()
@@ -1279,8 +1262,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GSCellVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string GSCellVersion_retval = this.ocx.GSCellVersion();
-            return GSCellVersion_retval;
+            return this.ocx.GSCellVersion();
         }
 
         public virtual int DoChartWizard()
@@ -1289,8 +1271,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DoChartWizard", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int DoChartWizard_retval = this.ocx.DoChartWizard();
-            return DoChartWizard_retval;
+            return this.ocx.DoChartWizard();
         }
 
         public virtual void HideErrorResult(bool blHide)
@@ -1381,8 +1362,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FillData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int FillData_retval = this.ocx.FillData(dataStr, leftBegin, topBegin, formatXML, fieldMustExist, conflictFieldName);
-            return FillData_retval;
+            return this.ocx.FillData(dataStr, leftBegin, topBegin, formatXML, fieldMustExist, conflictFieldName);
         }
 
         public virtual int FillDataEx(string dataStr, int leftBegin, int topBegin, string formatXML, bool fieldMustExist, bool dealConflictFieldName, int viewTop, int viewBottom, int sumFlag)
@@ -1391,8 +1371,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FillDataEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int FillDataEx_retval = this.ocx.FillDataEx(dataStr, leftBegin, topBegin, formatXML, fieldMustExist, dealConflictFieldName, viewTop, viewBottom, sumFlag);
-            return FillDataEx_retval;
+            return this.ocx.FillDataEx(dataStr, leftBegin, topBegin, formatXML, fieldMustExist, dealConflictFieldName, viewTop, viewBottom, sumFlag);
         }
 
         public virtual double MilliToFixel(double milli)
@@ -1401,10 +1380,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MilliToFixel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The control's return value is cast to double before it is handed back. Any narrower
-            // type coming from the control is widened here, not rounded.
-            double MilliToFixel_retval = ((double)(this.ocx.MilliToFixel(milli)));
-            return MilliToFixel_retval;
+            return this.ocx.MilliToFixel(milli);
         }
 
         /// <summary>
@@ -1417,8 +1393,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ZipString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ZipString_retval = this.ocx.ZipString(input, compress);
-            return ZipString_retval;
+            return this.ocx.ZipString(input, compress);
         }
 
         public virtual void AutoColWidth()
@@ -1471,8 +1446,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DoGetPageSet", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string DoGetPageSet_retval = this.ocx.DoGetPageSet();
-            return DoGetPageSet_retval;
+            return this.ocx.DoGetPageSet();
         }
 
         public virtual void DoSetPageSet(string aValue)
@@ -1538,8 +1512,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FillData_Ado", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int FillData_Ado_retval = this.ocx.FillData_Ado(dataStr, leftBegin, topBegin, formatXML, fieldMustExist, conflictFieldName);
-            return FillData_Ado_retval;
+            return this.ocx.FillData_Ado(dataStr, leftBegin, topBegin, formatXML, fieldMustExist, conflictFieldName);
         }
 
         public virtual int FillDataEx_Ado(string dataStr, int leftBegin, int topBegin, string formatXML, bool fieldMustExist, bool dealConflictFieldName, int viewTop, int viewBottom, int sumFlag)
@@ -1548,8 +1521,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FillDataEx_Ado", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int FillDataEx_Ado_retval = this.ocx.FillDataEx_Ado(dataStr, leftBegin, topBegin, formatXML, fieldMustExist, dealConflictFieldName, viewTop, viewBottom, sumFlag);
-            return FillDataEx_Ado_retval;
+            return this.ocx.FillDataEx_Ado(dataStr, leftBegin, topBegin, formatXML, fieldMustExist, dealConflictFieldName, viewTop, viewBottom, sumFlag);
         }
 
         public virtual void DoSetPrinter(string devicename)
@@ -1594,8 +1566,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDataSource", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object GetDataSource_retval = this.ocx.GetDataSource();
-            return GetDataSource_retval;
+            return this.ocx.GetDataSource();
         }
 
         /// <summary>
@@ -1608,8 +1579,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FillData3", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int FillData3_retval = this.ocx.FillData3(dataStr, leftBegin, topBegin, formatXML, fieldMustExist, conflictFieldName);
-            return FillData3_retval;
+            return this.ocx.FillData3(dataStr, leftBegin, topBegin, formatXML, fieldMustExist, conflictFieldName);
         }
 
         /// <summary>
@@ -1621,8 +1591,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FillDataEx3", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int FillDataEx3_retval = this.ocx.FillDataEx3(dataStr, leftBegin, topBegin, formatXML, fieldMustExist, dealConflictFieldName, viewTop, viewBottom, sumFlag);
-            return FillDataEx3_retval;
+            return this.ocx.FillDataEx3(dataStr, leftBegin, topBegin, formatXML, fieldMustExist, dealConflictFieldName, viewTop, viewBottom, sumFlag);
         }
 
         /// <summary>
@@ -1635,8 +1604,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DoGetColWidthEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int DoGetColWidthEx_retval = this.ocx.DoGetColWidthEx(aCol, aFlag);
-            return DoGetColWidthEx_retval;
+            return this.ocx.DoGetColWidthEx(aCol, aFlag);
         }
 
         public virtual int DoGetRowHeightEx(int aRow, int aFlag)
@@ -1645,8 +1613,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DoGetRowHeightEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int DoGetRowHeightEx_retval = this.ocx.DoGetRowHeightEx(aRow, aFlag);
-            return DoGetRowHeightEx_retval;
+            return this.ocx.DoGetRowHeightEx(aRow, aFlag);
         }
 
         public virtual void DoPreviewEx()
@@ -1673,8 +1640,7 @@ namespace AxGSCellPro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DoFormatFloat", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string DoFormatFloat_retval = this.ocx.DoFormatFloat(aNum, formatString);
-            return DoFormatFloat_retval;
+            return this.ocx.DoFormatFloat(aNum, formatString);
         }
 
         /// <summary>
