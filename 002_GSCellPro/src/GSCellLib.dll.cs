@@ -8,7 +8,7 @@ namespace GSCellPro {
     /// <summary>
     ///IGSCell 的 Interop 表单
     ///</summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("2404D189-BD45-4CA5-84D6-FE80A9F74372")]
     [ComImport()]
     public interface IGSCell {

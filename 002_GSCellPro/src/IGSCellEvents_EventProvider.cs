@@ -48,7 +48,7 @@ namespace GSCellPro {
             // leaves the calling add_ method, and that method's finally block still releases the
             // lock.
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
+            m_ConnectionPoint = pConnectionPoint;
             // Every time the connection opens it gets a new, empty list. The remove_ methods set
             // the list to null when the last sink goes, and this is the only place it is created
             // again.

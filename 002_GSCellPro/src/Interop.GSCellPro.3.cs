@@ -278,12 +278,12 @@ namespace GSCellPro {
 
         private void Init() {
 
-            IConnectionPoint tmp_point = null;
+            IConnectionPoint pConnectionPoint = null;
 
             // These sixteen bytes form the interface identifier of the event interface this
             // provider connects to. FindConnectionPoint matches it exactly, so every byte has to
             // stay as it is and in the same order.
-            System.Guid tmp_guid = new System.Guid(new byte[] {
+            System.Guid riid = new System.Guid(new byte[] {
 
                         195,
 
@@ -320,11 +320,11 @@ namespace GSCellPro {
             // Per the IConnectionPointContainer contract, this throws a COMException when the
             // object exposes no connection point for that interface id. In that case the fields
             // below are never assigned.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out tmp_point);
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pConnectionPoint);
 
             // Later registrations go through this connection point, so Init must have run before
             // any handler is attached.
-            m_ConnectionPoint = ((IConnectionPoint)(tmp_point));
+            m_ConnectionPoint = pConnectionPoint;
 
             // The list is created only once the connection point is found. It holds the sink
             // helpers registered through this provider, so they stay referenced while the control
