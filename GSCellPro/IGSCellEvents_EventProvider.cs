@@ -23,26 +23,9 @@ namespace GSCellPro {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
-            // These 16 bytes form the IID of the outgoing event interface. FindConnectionPoint
-            // matches it exactly, so changing any byte asks the container for a different
-            // interface or for one it does not have.
-            Guid riid = new System.Guid(new byte[] {
-                    28,
-                    68,
-                    205,
-                    66,
-                    205,
-                    172,
-                    241,
-                    79,
-                    128,
-                    135,
-                    237,
-                    216,
-                    102,
-                    186,
-                    184,
-                    185});
+            // The IID of the outgoing event interface. FindConnectionPoint matches it exactly, so
+            // the container must expose a connection point for IGSCellEvents itself.
+            Guid riid = typeof(IGSCellEvents).GUID;
             // The ComTypes declaration has no HRESULT return, so a container without a connection
             // point for riid makes this call throw rather than hand back null. The exception
             // leaves the calling add_ method, and that method's finally block still releases the

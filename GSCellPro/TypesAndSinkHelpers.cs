@@ -280,42 +280,9 @@ namespace GSCellPro {
 
             IConnectionPoint pConnectionPoint = null;
 
-            // These sixteen bytes form the interface identifier of the event interface this
-            // provider connects to. FindConnectionPoint matches it exactly, so every byte has to
-            // stay as it is and in the same order.
-            System.Guid riid = new System.Guid(new byte[] {
-
-                        195,
-
-                        191,
-
-                        194,
-
-                        224,
-
-                        127,
-
-                        44,
-
-                        143,
-
-                        65,
-
-                        134,
-
-                        217,
-
-                        70,
-
-                        144,
-
-                        138,
-
-                        181,
-
-                        134,
-
-                        236});
+            // The interface identifier of the event interface this provider connects to.
+            // FindConnectionPoint matches it exactly.
+            System.Guid riid = typeof(IWorkBookEvents).GUID;
 
             // Per the IConnectionPointContainer contract, this throws a COMException when the
             // object exposes no connection point for that interface id. In that case the fields
